@@ -6,7 +6,6 @@ namespace NetFwTypeLib
     /// NET_FW_ACTION_
     /// </summary>
     /// <tags>enum</tags>
-    [TypeIdentifier("58fbcf7c-e7a9-467c-80b3-fc65e8fcca08", "NetFwTypeLib.NET_FW_ACTION_")]
     public enum NET_FW_ACTION_
     {
         NET_FW_ACTION_BLOCK = 0,

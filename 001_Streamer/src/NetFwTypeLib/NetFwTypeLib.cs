@@ -9,7 +9,7 @@ namespace NetFwTypeLib
     /// INetFwPolicy2
     /// </summary>
     /// <tags>com, interface</tags>
-    [ComImport, Guid("98325047-C671-4174-8D81-DEFCD3F03186"), TypeIdentifier]
+    [ComImport, Guid("98325047-C671-4174-8D81-DEFCD3F03186")]
     public interface INetFwPolicy2
     {
         /// <summary>
@@ -43,7 +43,7 @@ namespace NetFwTypeLib
     /// by FirewallAPI.dll and SHSVCS.dll.</para>
     /// </note>
     /// </summary>
-    [ComImport, Guid("AF230D27-BABA-4E42-ACED-F524F22CFCE2"), TypeIdentifier]
+    [ComImport, Guid("AF230D27-BABA-4E42-ACED-F524F22CFCE2")]
     public interface INetFwRule
     {
         /// <summary>
@@ -301,7 +301,7 @@ namespace NetFwTypeLib
     /// by FirewallAPI.dll and SHSVCS.dll.</para>
     /// </note>
     /// </summary>
-    [ComImport, Guid("9C4C6277-5027-441E-AFAE-CA1F542DA009"), TypeIdentifier]
+    [ComImport, Guid("9C4C6277-5027-441E-AFAE-CA1F542DA009")]
     public interface INetFwRules :
         IEnumerable
     {

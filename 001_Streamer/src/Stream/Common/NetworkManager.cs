@@ -4,7 +4,7 @@ using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 
-namespace Stream.Common
+namespace Streamer.Common
 {
     public static class NetworkManager
     {
