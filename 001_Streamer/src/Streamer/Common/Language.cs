@@ -23,7 +23,7 @@ namespace Streamer.Common
 
         public void LoadMessages()
         {
-            configFileManager.Load(Prefix + "\\messages.yml");
+            configFileManager.Load(System.IO.Path.Combine(Prefix, "messages.yml"));
         }
 
         public string GetMessage(string key)

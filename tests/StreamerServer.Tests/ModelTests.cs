@@ -1,0 +1,93 @@
+using System;
+using System.Drawing;
+using System.IO;
+using Streamer.Model;
+using Xunit;
+
+namespace StreamerServer.Tests
+{
+    public class ModelTests
+    {
+        [Fact]
+        public void SavedSettingsLoadWithTheirSourcesAndOverlay()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            string current = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            try
+            {
+                var server = new StreamServer { Servername = "STUDIO" };
+                server.Parameters.Back = new Camera { Url = "rtsp://127.0.0.1:8564/cam", Username = "admin", Password = "pw", Description = "Hall", Width = 1280, Height = 720 };
+                server.Parameters.NewFrontScreen();
+                ((Streamer.Model.Screen)server.Parameters.Front).Scale = 1.5f;
+                server.Parameters.Overlay.Text = "Live";
+                server.Parameters.Overlay.Size = 48;
+                server.Parameters.BackSnapshot = new Bitmap(32, 18);
+                server.Save();
+                server.Parameters.BackSnapshot.Save("back.Snapshot", System.Drawing.Imaging.ImageFormat.Jpeg);
+
+                var loaded = StreamServer.Load();
+
+                Assert.Equal("STUDIO", loaded.Servername);
+                var camera = Assert.IsType<Camera>(loaded.Parameters.Back);
+                Assert.Equal(("rtsp://127.0.0.1:8564/cam", "admin", "pw", "Hall"), (camera.Url, camera.Username, camera.Password, camera.Description));
+                var screen = Assert.IsType<Streamer.Model.Screen>(loaded.Parameters.Front);
+                Assert.Equal(1.5f, screen.Scale);
+                Assert.Equal(server.Parameters.FrontBounds, loaded.Parameters.FrontBounds);
+                Assert.Equal(("Live", 48), (loaded.Parameters.Overlay.Text, loaded.Parameters.Overlay.Size));
+                Assert.Equal(new Size(32, 18), loaded.Parameters.BackSnapshot.Size);
+                Assert.Null(loaded.Parameters.FrontSnapshot);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = current;
+            }
+        }
+
+        [Fact]
+        public void SwitchExchangesSourcesAndSnapshots()
+        {
+            var parameters = new StreamerParameters();
+            var back = parameters.Back;
+            var backSnapshot = parameters.BackSnapshot = new Bitmap(4, 4);
+            parameters.NewFrontCamera();
+            var front = parameters.Front;
+            var frontSnapshot = parameters.FrontSnapshot;
+
+            parameters.Switch();
+
+            Assert.Same(front, parameters.Back);
+            Assert.Same(back, parameters.Front);
+            Assert.Same(frontSnapshot, parameters.BackSnapshot);
+            Assert.Same(backSnapshot, parameters.FrontSnapshot);
+        }
+
+        [Fact]
+        public void NewFrontFitsInTheBackCorner()
+        {
+            var parameters = new StreamerParameters { Back = new Camera { ResizeWidth = 1280, ResizeHeight = 720 } };
+            parameters.NewFrontWebCam();
+
+            Assert.Equal(new Rectangle(960, 480, 320, 240), parameters.FrontBounds);
+        }
+
+        [Fact]
+        public void OverlaySizeInPixelsGrowsWithTheFontSize()
+        {
+            var overlay = new OverlayParameters { Text = "Streamer", Size = 20 };
+            var small = overlay.SizeInPixels;
+            overlay.Size = 40;
+            var large = overlay.SizeInPixels;
+
+            Assert.True(large.Width > small.Width && large.Height > small.Height);
+        }
+
+        [Fact]
+        public void ByValueFallsBackToNone()
+        {
+            Assert.Same(VideoSourceType.Camera, VideoSourceType.ByValue("Camera"));
+            Assert.Same(VideoSourceType.None, VideoSourceType.ByValue(null));
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System.Drawing;
+using System.Threading;
+using Streamer.Common;
+using Streamer.Model;
+using Xunit;
+
+namespace StreamerServer.Tests
+{
+    public class SystemManagerTests
+    {
+        [Fact]
+        public void OpenedPortsAreAllowedAndOthersAreNot()
+        {
+            SystemManager.OpenPorts("Streamer", 18554, 18000);
+
+            Assert.True(SystemManager.CheckPorts(18554, 18000));
+            Assert.False(SystemManager.CheckPorts(18554, 18001));
+        }
+
+        [Fact]
+        public void AutostartIsEnabledThenDisabled()
+        {
+            Assert.True(SystemManager.EnableTask("StreamerTest"));
+            Assert.True(SystemManager.IsTaskEnable("StreamerTest"));
+            SystemManager.DisableTask("StreamerTest");
+            Assert.False(SystemManager.IsTaskEnable("StreamerTest"));
+        }
+
+        [Fact]
+        public void DisablingUacTurnsItOff()
+        {
+            SystemManager.DisableUAC();
+            try
+            {
+                Assert.False(SystemManager.IsUACEnabled());
+            }
+            finally
+            {
+                using (var key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System", true))
+                    key.SetValue("EnableLUA", 1);
+            }
+            Assert.True(SystemManager.IsUACEnabled());
+        }
+
+        [Fact]
+        public void ToTransparentHalvesAlpha()
+        {
+            var image = new Bitmap(2, 2);
+            image.SetPixel(0, 0, Color.FromArgb(255, 200, 100, 50));
+
+            var transparent = SystemManager.ToTransparent(image, 0.5f);
+
+            Assert.InRange(transparent.GetPixel(0, 0).A, 126, 128);
+            Assert.Equal(200, transparent.GetPixel(0, 0).R);
+        }
+
+        [Fact]
+        public void TheHardwareIdIsStable()
+        {
+            Assert.Matches("^[0-9A-F]{4}(-[0-9A-F]{4}){3}$", HardLic.GenerateHardInfo());
+            Assert.Equal(HardLic.GenerateHardInfo(), HardLic.GenerateHardInfo());
+        }
+
+        [Fact]
+        public void NoKeyIsValidWithoutTheLicenceServersOk()
+        {
+            var server = new StreamServer();
+            Assert.False(server.Validate("ABCD-EFGH"));
+
+            using (var licenceServer = Repo.Start("licence-server", "8091"))
+            {
+                try
+                {
+                    Thread.Sleep(1000);
+                    Assert.False(server.Validate("ABCD-EFGH"));
+                    Assert.Equal("error", WEB.GetRequest("http://127.0.0.1:8091/api/licenses/validate"));
+                }
+                finally
+                {
+                    licenceServer.Kill();
+                }
+            }
+        }
+    }
+}
