@@ -287,9 +287,8 @@ namespace Streamer.Model
                 {
                     process.ErrorDataReceived += (sender, e) => { };
                     process.BeginErrorReadLine();
-                    var copy = process.StandardOutput.BaseStream.CopyToAsync(memory);
-                    if (!process.WaitForExit(10000)) process.Kill();
-                    copy.Wait(1000);
+                    var copy = Task.Run(() => process.StandardOutput.BaseStream.CopyTo(memory));
+                    if (!copy.Wait(10000)) process.Kill();
                     if (memory.Length == 0) return null;
                     memory.Position = 0;
                     return new Bitmap(memory);
