@@ -4,6 +4,9 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 
+// Tests share the program folder (settings, mediamtx.yml) and ports: one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace StreamerServer.Tests
 {
     /// <summary>
