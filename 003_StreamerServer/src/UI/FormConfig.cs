@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Streamer.Common;
-using Streamer.Common.Log;
+using static Streamer.Common.Log;
 using Streamer.Model;
 using Streamer.Server.Properties;
 using Screen = Streamer.Model.Screen;
@@ -27,6 +27,7 @@ namespace Streamer.Server.UI
         public FormConfig(StreamServer streamServer)
         {
             InitializeComponent();
+            InitValidation();
             this.streamServer = streamServer;
 
             oldCommand = streamServer.Command;

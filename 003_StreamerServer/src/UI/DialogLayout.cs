@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+
+namespace Streamer.Server.UI
+{
+    /// <summary>
+    /// Lays the dialogs out as rows of a caption and its editor, above a ValidatePanel.
+    /// </summary>
+    public static class DialogLayout
+    {
+        public static void AddRow(Control parent, string caption, Control editor, ref int top)
+        {
+            parent.Controls.Add(new Label { Text = caption, Left = 12, Top = top + 3, Width = 140 });
+            editor.Left = 160;
+            editor.Top = top;
+            editor.Width = 320;
+            parent.Controls.Add(editor);
+            top += editor.Height + 10;
+        }
+
+        public static ValidatePanel AddValidatePanel(Form form, int top)
+        {
+            var validatePanel = new ValidatePanel { Dock = DockStyle.Bottom };
+            form.Controls.Add(validatePanel);
+            form.ClientSize = new System.Drawing.Size(500, top + 46);
+            return validatePanel;
+        }
+    }
+}

@@ -1,0 +1,144 @@
+// Stand-in for CoreWCF (the WCF service library for ASP.NET Core), which is not served here.
+// The hosting surface the program's start uses, with the real library's public names:
+//   services.AddServiceModelServices();
+//   app.UseServiceModel(builder => {
+//       builder.AddService<TService>();
+//       builder.AddServiceEndpoint<TService, TContract>(new WSHttpBinding(SecurityMode.None), "/path");
+//   });
+// Endpoints answer SOAP 1.2 over plain HTTP (see SoapDispatcher.cs); no WSDL, no security, no MTOM.
+using System;
+using System.Collections.Generic;
+using CoreWCF.Channels;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace CoreWCF.Channels
+{
+    /// <summary>Base of the bindings an endpoint is added with.</summary>
+    public abstract class Binding
+    {
+        public string Name { get; set; }
+    }
+}
+
+namespace CoreWCF
+{
+    /// <summary>Security of a WSHttpBinding; the stand-in only has None.</summary>
+    public enum SecurityMode
+    {
+        None,
+        Transport,
+        Message,
+        TransportWithMessageCredential,
+    }
+
+    /// <summary>SOAP 1.2 with WS-Addressing 1.0 over HTTP, the message form ONVIF uses.</summary>
+    public class WSHttpBinding : Binding
+    {
+        public WSHttpBinding(SecurityMode securityMode)
+        {
+            if (securityMode != SecurityMode.None)
+            {
+                throw new NotSupportedException("The CoreWCF stand-in only serves SecurityMode.None.");
+            }
+            SecurityMode = securityMode;
+        }
+
+        public SecurityMode SecurityMode { get; }
+    }
+}
+
+namespace CoreWCF.Configuration
+{
+    /// <summary>Collects the services and their endpoints inside UseServiceModel.</summary>
+    public interface IServiceBuilder
+    {
+        IServiceBuilder AddService<TService>() where TService : class;
+
+        IServiceBuilder AddServiceEndpoint<TService, TContract>(Binding binding, string address) where TService : class;
+    }
+
+    public static class ServiceModelServiceCollectionExtensions
+    {
+        /// <summary>Registers what UseServiceModel needs.</summary>
+        public static IServiceCollection AddServiceModelServices(this IServiceCollection services)
+        {
+            if (services == null) throw new ArgumentNullException(nameof(services));
+            services.AddSingleton<ServiceModelMarker>();
+            return services;
+        }
+    }
+
+    public static class ServiceModelApplicationBuilderExtensions
+    {
+        /// <summary>
+        /// Adds the middleware that answers the SOAP endpoints configured by <paramref name="configureServices"/>.
+        /// Requests for other paths go on down the pipeline.
+        /// </summary>
+        public static IApplicationBuilder UseServiceModel(this IApplicationBuilder app, Action<IServiceBuilder> configureServices)
+        {
+            if (app == null) throw new ArgumentNullException(nameof(app));
+            if (configureServices == null) throw new ArgumentNullException(nameof(configureServices));
+            if (app.ApplicationServices.GetService(typeof(ServiceModelMarker)) == null)
+            {
+                throw new InvalidOperationException("Call services.AddServiceModelServices() before app.UseServiceModel().");
+            }
+            var builder = new ServiceBuilder();
+            configureServices(builder);
+            var dispatcher = new SoapDispatcher(app.ApplicationServices, builder.Endpoints);
+            app.Use(next => context => dispatcher.InvokeAsync(context, next));
+            return app;
+        }
+    }
+
+    internal sealed class ServiceModelMarker
+    {
+    }
+
+    internal sealed class EndpointRegistration
+    {
+        public Type ServiceType;
+        public Type ContractType;
+        public Binding Binding;
+        public string Address;
+    }
+
+    internal sealed class ServiceBuilder : IServiceBuilder
+    {
+        private readonly HashSet<Type> _services = new HashSet<Type>();
+
+        public List<EndpointRegistration> Endpoints { get; } = new List<EndpointRegistration>();
+
+        public IServiceBuilder AddService<TService>() where TService : class
+        {
+            _services.Add(typeof(TService));
+            return this;
+        }
+
+        public IServiceBuilder AddServiceEndpoint<TService, TContract>(Binding binding, string address) where TService : class
+        {
+            if (binding == null) throw new ArgumentNullException(nameof(binding));
+            if (string.IsNullOrEmpty(address)) throw new ArgumentNullException(nameof(address));
+            if (!_services.Contains(typeof(TService)))
+            {
+                throw new InvalidOperationException("Call AddService<" + typeof(TService).Name + ">() before adding its endpoints.");
+            }
+            if (!typeof(TContract).IsInterface || !typeof(TContract).IsDefined(typeof(ServiceContractAttribute), false))
+            {
+                throw new InvalidOperationException(typeof(TContract).FullName + " is not a service contract interface.");
+            }
+            if (!typeof(TContract).IsAssignableFrom(typeof(TService)))
+            {
+                throw new InvalidOperationException(typeof(TService).FullName + " does not implement " + typeof(TContract).FullName + ".");
+            }
+            Endpoints.Add(new EndpointRegistration
+            {
+                ServiceType = typeof(TService),
+                ContractType = typeof(TContract),
+                Binding = binding,
+                Address = address,
+            });
+            return this;
+        }
+    }
+}
