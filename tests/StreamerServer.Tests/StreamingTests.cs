@@ -107,8 +107,18 @@ namespace StreamerServer.Tests
                 Assert.Equal("h264,640,360", stream);
                 Assert.Equal("", Probe($"rtsp://viewer:wrong@127.0.0.1:{rtsp.Port}/live"));
 
-                using (var snapshot = server.GetSnapshot())
-                    Assert.Equal(new System.Drawing.Size(640, 360), snapshot.Size);
+                Streamer.Server.Program.streamServer = server;
+                string url = $"http://127.0.0.1:{Repo.FreePort()}";
+                using (var webHost = Streamer.Server.Program.StartWebHost(url))
+                using (var client = new System.Net.Http.HttpClient())
+                {
+                    var response = client.GetAsync(url + "/snapshot.jpg").Result;
+                    byte[] jpeg = response.Content.ReadAsByteArrayAsync().Result;
+                    Assert.Equal("image/jpeg", response.Content.Headers.ContentType?.MediaType);
+                    using (var snapshot = System.Drawing.Image.FromStream(new MemoryStream(jpeg)))
+                        Assert.Equal(new System.Drawing.Size(640, 360), snapshot.Size);
+                    webHost.StopAsync().Wait();
+                }
             }
             finally
             {
