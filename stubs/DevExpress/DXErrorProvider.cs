@@ -2,9 +2,10 @@
  * Stand-in for DevExpress WinForms (a commercial library that is not served here): the
  * validation provider, with only the members the project uses. SetValidationRule keeps a
  * condition rule per control; Validate checks each rule against the control's EditValue (its
- * Text for other controls), shows the rule's ErrorText beside each control that fails (a Windows
- * Forms ErrorProvider) and clears it beside those that pass. The only condition the project uses
- * is Between: a number from Value1 to Value2, both included.
+ * Text for other controls), shows the rule's ErrorText on each control that fails (a Windows
+ * Forms ErrorProvider icon at the control's right end), clears it on those that pass, and
+ * returns whether all passed. The only condition the project uses is Between: a number from
+ * Value1 to Value2, both included.
  */
 using System;
 using System.Collections.Generic;
@@ -43,6 +44,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public void SetValidationRule(Control control, ConditionValidationRule rule)
         {
             rules[control] = rule;
+            // The icon goes inside the editor's right end, not over its neighbour.
+            errors.SetIconPadding(control, -20);
         }
 
         /// <summary>True when every rule holds.</summary>
@@ -54,6 +57,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
                 object value = rule.Key is IEdit edit ? edit.EditValue : rule.Key.Text;
                 bool accepted = rule.Value.Accepts(value);
                 errors.SetError(rule.Key, accepted ? "" : rule.Value.ErrorText);
+                if (!accepted)
+                    rule.Key.SendToBack();   // under the icon, which is over its right end
                 valid &= accepted;
             }
             return valid;

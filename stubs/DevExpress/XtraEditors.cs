@@ -6,7 +6,9 @@
  * not match; CheckEdit a CheckBox; RadioGroup a row of radio buttons; LookUpEdit, FontEdit and
  * ComboBoxEdit are a read-only text box with buttons, whose combo button (or a click, F4, Up,
  * Down) picks from a drop-down list of the data source, the installed font families or the items.
- * Design-time settings (Properties.*) that change nothing here are only stored.
+ * Design-time settings (Properties.*) that change nothing here are only stored. Under Mono,
+ * whose BindingSource cannot follow dotted data members, the editors bind those members to the
+ * BindingSource's current object instead (SourceBinding).
  */
 using System;
 using System.Collections;
@@ -142,7 +144,7 @@ namespace DevExpress.XtraEditors
     {
         private object editValue;
         private string accepted = "";
-        private bool updating;
+        private bool updating, reverting;
 
         public TextEdit()
         {
@@ -176,27 +178,26 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>Typed text becomes the EditValue; text the mask rejects is put back at once.</summary>
         protected override void OnTextChanged(EventArgs e)
         {
-            if (updating || Properties == null)
-            {
-                base.OnTextChanged(e);
+            if (reverting)
                 return;
-            }
-            if (!Properties.MaskSettings.Accepts(Text))
+            bool typed = !updating && Properties != null;
+            if (typed && !Properties.MaskSettings.Accepts(Text))
             {
-                // Put back the last accepted text, with the caret where it was.
                 int caret = Math.Max(0, SelectionStart - (Text.Length - accepted.Length));
-                updating = true;
+                reverting = true;
                 Text = accepted;
                 SelectionStart = Math.Min(caret, Text.Length);
-                updating = false;
+                reverting = false;
                 return;
             }
-            accepted = Text;
-            editValue = Text;
+            if (typed)
+                accepted = (string)(editValue = Text);
             base.OnTextChanged(e);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            if (typed)
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 
@@ -304,6 +305,7 @@ namespace DevExpress.XtraEditors
         private static readonly Image Arrow = MakeArrow();
         private readonly TextBox box = new TextBox { ReadOnly = true, AutoSize = false, BackColor = SystemColors.Window };
         private readonly List<Button> buttons = new List<Button>();
+        private ContextMenuStrip list;
         private readonly RepositoryItemButtonEdit properties;
         private object editValue;
 
@@ -338,6 +340,12 @@ namespace DevExpress.XtraEditors
                 ShowText();
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
+        }
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            box.BackColor = Enabled ? SystemColors.Window : SystemColors.Control;
         }
 
         /// <summary>The text shown for the value.</summary>
@@ -407,14 +415,32 @@ namespace DevExpress.XtraEditors
             return arrow;
         }
 
+        /// <summary>
+        /// F4 or Alt+Down opens the list. Up and Down step through the list (the open one, or
+        /// the value itself when the list is closed); Enter picks, Escape closes.
+        /// </summary>
         private void Box_KeyDown(object sender, KeyEventArgs e)
         {
+            int step = e.KeyCode == Keys.Down ? 1 : e.KeyCode == Keys.Up ? -1 : 0;
             if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down))
                 ShowList();
-            else if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
+            else if (list != null && list.Visible)
+            {
+                var items = list.Items.Cast<ToolStripItem>().ToList();
+                int index = items.FindIndex(item => item.Selected);
+                if (step != 0 && items.Count > 0)
+                    items[Math.Max(0, Math.Min(items.Count - 1, index + step))].Select();
+                else if (e.KeyCode == Keys.Enter && index >= 0)
+                    items[index].PerformClick();
+                else if (e.KeyCode == Keys.Escape)
+                    list.Close();
+                else
+                    return;
+            }
+            else if (step != 0)
             {
                 var entries = Entries();
-                int index = IndexOfValue(entries) + (e.KeyCode == Keys.Down ? 1 : -1);
+                int index = IndexOfValue(entries) + step;
                 if (index >= 0 && index < entries.Count)
                     EditValue = entries[index].Value;
             }
@@ -425,15 +451,23 @@ namespace DevExpress.XtraEditors
 
         private void ShowList()
         {
+            list?.Close();
+            box.Focus();
             var entries = Entries();
-            var menu = new ContextMenuStrip { ShowImageMargin = false, MinimumSize = new Size(Width, 0) };
+            var menu = new ContextMenuStrip { ShowImageMargin = false, MinimumSize = new Size(Width, 0), Font = Font };
             foreach (var entry in entries)
             {
                 var item = new ToolStripMenuItem(entry.Key);
                 item.Click += (s, e) => EditValue = entry.Value;
                 menu.Items.Add(item);
             }
-            menu.Closed += (s, e) => BeginInvoke(new Action(menu.Dispose));
+            menu.Closed += (s, e) =>
+            {
+                if (list == menu)
+                    list = null;
+                BeginInvoke(new Action(menu.Dispose));
+            };
+            list = menu;
             menu.Show(this, new Point(0, Height));
             int index = IndexOfValue(entries);
             if (index >= 0)
@@ -652,7 +686,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
-        public RepositoryItemComboBox()
+        internal RepositoryItemComboBox()
         {
             Items.Changed = () => Changed?.Invoke();
         }

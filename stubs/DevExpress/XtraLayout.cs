@@ -171,6 +171,9 @@ namespace DevExpress.XtraLayout
         {
             AutoScroll = true;
             DoubleBuffered = true;
+            // A click on a tab header takes the focus from the editor of the page being hidden.
+            SetStyle(ControlStyles.Selectable, true);
+            TabStop = false;
         }
 
         public LayoutControlGroup Root
@@ -205,7 +208,10 @@ namespace DevExpress.XtraLayout
                 frames.Clear();
                 tabs.Clear();
                 pageFrames.Clear();
-                var size = new Size(Math.Max(ClientSize.Width, root.Size.Width), Math.Max(ClientSize.Height, root.Size.Height));
+                // Room left beside a scroll bar (Mono counts the bars in ClientSize, Windows does not).
+                int width = ClientSize.Width - (ClientSize.Height < root.Size.Height ? SystemInformation.VerticalScrollBarWidth : 0);
+                int height = ClientSize.Height - (ClientSize.Width < root.Size.Width ? SystemInformation.HorizontalScrollBarHeight : 0);
+                var size = new Size(Math.Max(width, root.Size.Width), Math.Max(height, root.Size.Height));
                 Place(root, new Rectangle(Point.Empty, size), root, true);
             }
             finally
@@ -373,6 +379,7 @@ namespace DevExpress.XtraLayout
             foreach (var tab in tabs)
                 if (tab.Bounds.Contains(point))
                 {
+                    Focus();
                     tab.Group.SelectedTabPage = tab.Page;
                     break;
                 }
