@@ -230,6 +230,7 @@ namespace Streamer.Model
                     UseShellExecute = false,
                     CreateNoWindow = true,
                     RedirectStandardError = true,
+                    RedirectStandardInput = true,
                     WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory
                 },
                 EnableRaisingEvents = true
@@ -273,31 +274,33 @@ namespace Streamer.Model
         {
             var rtsp = Parameters.Rtsp;
             string credentials = string.IsNullOrEmpty(rtsp.Username) ? "" : $"{Uri.EscapeDataString(rtsp.Username)}:{Uri.EscapeDataString(rtsp.Password ?? "")}@";
-            var info = new ProcessStartInfo("ffmpeg", $"-rtsp_transport tcp -i rtsp://{credentials}127.0.0.1:{rtsp.Port}/{rtsp.Path} -frames:v 1 -f image2 -c:v mjpeg pipe:1")
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            var info = new ProcessStartInfo("ffmpeg", $"-v error -rtsp_transport tcp -i rtsp://{credentials}127.0.0.1:{rtsp.Port}/{rtsp.Path} -frames:v 1 -y \"{file}\"")
             {
                 UseShellExecute = false,
                 CreateNoWindow = true,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true
+                RedirectStandardInput = true
             };
             try
             {
                 using (var process = Process.Start(info))
-                using (var memory = new MemoryStream())
                 {
-                    process.ErrorDataReceived += (sender, e) => { };
-                    process.BeginErrorReadLine();
-                    var copy = Task.Run(() => process.StandardOutput.BaseStream.CopyTo(memory));
-                    if (!copy.Wait(10000)) process.Kill();
-                    if (memory.Length == 0) return null;
-                    memory.Position = 0;
-                    return new Bitmap(memory);
+                    if (!process.WaitForExit(10000)) process.Kill();
+                }
+                if (!File.Exists(file)) return null;
+                using (var image = Image.FromFile(file))
+                {
+                    return new Bitmap(image);
                 }
             }
             catch (Exception ex)
             {
                 Log.Logger.Trace("Snapshot: " + ex.Message);
                 return null;
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 
