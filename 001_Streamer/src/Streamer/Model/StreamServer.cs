@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Streamer.Common;
@@ -235,12 +236,16 @@ namespace Streamer.Model
                 },
                 EnableRaisingEvents = true
             };
-            process.ErrorDataReceived += (sender, e) => { if (e.Data != null) Log.Logger.Trace($"{program}: {e.Data}"); };
             process.Exited += (sender, e) => Watchdog(process, program, arguments);
             try
             {
                 process.Start();
-                process.BeginErrorReadLine();
+                // A thread of its own, as a blocking read would hold a thread-pool thread under Mono
+                new Thread(() =>
+                {
+                    string line;
+                    while ((line = process.StandardError.ReadLine()) != null) Log.Logger.Trace($"{program}: {line}");
+                }) { IsBackground = true }.Start();
             }
             catch (Exception ex)
             {
