@@ -40,6 +40,8 @@ namespace Streamer.Server.UI
             DialogLayout.AddRow(this, "Password", textPassword, ref top);
             DialogLayout.AddRow(this, "Description", textDescription, ref top);
             DialogLayout.AddValidatePanel(this, top).ButtonOKClick += ValidatePanel_ButtonOKClick;
+            // FormConfig shows the wait form before opening the dialog
+            Load += (sender, e) => UIHelper.CloseWaitForm();
         }
 
         private void ValidatePanel_ButtonOKClick(object sender, EventArgs e)
@@ -52,8 +54,10 @@ namespace Streamer.Server.UI
             Snapshot = WEB.GetPicture(camera.SnapshotUrl, camera.Username, camera.Password);
             if (Snapshot != null)
             {
-                camera.Width = camera.ResizeWidth = Snapshot.Width;
-                camera.Height = camera.ResizeHeight = Snapshot.Height;
+                camera.Width = Snapshot.Width;
+                camera.Height = Snapshot.Height;
+                // The output keeps its width and takes the camera's proportions
+                camera.ResizeHeight = (camera.ResizeWidth * camera.Height / camera.Width).GetNearestMultipleOfEight();
             }
         }
     }

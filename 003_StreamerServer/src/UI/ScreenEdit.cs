@@ -41,6 +41,8 @@ namespace Streamer.Server.UI
             DialogLayout.AddRow(this, "Output width", textWidth, ref top);
             DialogLayout.AddRow(this, "Output height", textHeight, ref top);
             DialogLayout.AddValidatePanel(this, top).ButtonOKClick += ValidatePanel_ButtonOKClick;
+            // FormConfig shows the wait form before opening the dialog
+            Load += (sender, e) => UIHelper.CloseWaitForm();
         }
 
         private void ValidatePanel_ButtonOKClick(object sender, EventArgs e)

@@ -26,6 +26,8 @@ namespace Streamer.Server.UI
             DialogLayout.AddRow(this, "Device", comboDevice, ref top);
             DialogLayout.AddRow(this, "Size", comboSize, ref top);
             DialogLayout.AddValidatePanel(this, top).ButtonOKClick += ValidatePanel_ButtonOKClick;
+            // FormConfig shows the wait form before opening the dialog
+            Load += (sender, e) => UIHelper.CloseWaitForm();
         }
 
         private void ValidatePanel_ButtonOKClick(object sender, EventArgs e)
@@ -34,8 +36,10 @@ namespace Streamer.Server.UI
             string[] size = ((string)comboSize.EditValue ?? "").Split('x');
             if (size.Length == 2 && size[0].ToInt() > 0 && size[1].ToInt() > 0)
             {
-                webCam.Width = webCam.ResizeWidth = size[0].ToInt();
-                webCam.Height = webCam.ResizeHeight = size[1].ToInt();
+                webCam.Width = size[0].ToInt();
+                webCam.Height = size[1].ToInt();
+                // The output keeps its width and takes the capture's proportions
+                webCam.ResizeHeight = (webCam.ResizeWidth * webCam.Height / webCam.Width).GetNearestMultipleOfEight();
             }
         }
     }
