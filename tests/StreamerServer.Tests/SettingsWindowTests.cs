@@ -116,14 +116,23 @@ namespace StreamerServer.Tests
                 try
                 {
                     Thread.Sleep(1000);
-                    activate.Show();
-                    var ok = activate.Controls.OfType<ValidatePanel>().Single().Controls.OfType<SimpleButton>().Single(b => b.Text == "OK");
-                    ok.PerformClick();
-                    Application.DoEvents();
+                    bool open = false;
+                    string refusal = null;
+                    activate.Shown += (sender, e) => activate.BeginInvoke(new Action(() =>
+                    {
+                        activate.Controls.OfType<ValidatePanel>().Single().Controls.OfType<SimpleButton>().Single(b => b.Text == "OK").PerformClick();
+                        activate.BeginInvoke(new Action(() =>
+                        {
+                            open = activate.Visible;
+                            refusal = activate.Controls.OfType<Label>().Last().Text;
+                            activate.DialogResult = DialogResult.Cancel;
+                        }));
+                    }));
 
-                    Assert.True(activate.Visible);
+                    Assert.Equal(DialogResult.Cancel, activate.ShowDialog());
+                    Assert.True(open);
                     Assert.Null(license.Key);
-                    Assert.Contains(activate.Controls.OfType<Label>(), label => label.Text == Global.Language.GetMessage("license_refused"));
+                    Assert.Equal(Global.Language.GetMessage("license_refused"), refusal);
                 }
                 finally
                 {

@@ -19,9 +19,10 @@ namespace Streamer.Server.UI
 
         public static ValidatePanel AddValidatePanel(Form form, int top)
         {
-            var validatePanel = new ValidatePanel { Dock = DockStyle.Bottom };
+            var validatePanel = new ValidatePanel { Dock = DockStyle.Bottom, Height = 36 };
             form.Controls.Add(validatePanel);
-            form.ClientSize = new System.Drawing.Size(500, top + 46);
+            // Room for the panel, and for the 50 pixels that TouchDialog takes off the height
+            form.ClientSize = new System.Drawing.Size(500, top + validatePanel.Height + 50);
             return validatePanel;
         }
     }

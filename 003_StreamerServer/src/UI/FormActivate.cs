@@ -49,12 +49,20 @@ namespace Streamer.Server.UI
             License issued = user?.Token == null ? null : WEB.PostJsonRequest<License>($"{server}/api/licenses", license, user.Token);
             if (string.IsNullOrEmpty(issued?.Key))
             {
-                DialogResult = DialogResult.None;
                 labelRefusal.Text = Global.Language.GetMessage("license_refused");
                 return;
             }
             license.User = user;
             license.Key = issued.Key;
+        }
+
+        /// <summary>
+        /// OK closes the form only once a key is issued.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (DialogResult == DialogResult.OK && string.IsNullOrEmpty(license.Key)) e.Cancel = true;
+            base.OnFormClosing(e);
         }
     }
 }
