@@ -10,9 +10,9 @@ namespace Streamer.Server.UI
         public static void AddRow(Control parent, string caption, Control editor, ref int top)
         {
             parent.Controls.Add(new Label { Text = caption, Left = 12, Top = top + 3, Width = 140 });
-            editor.Left = 160;
-            editor.Top = top;
-            editor.Width = 320;
+            editor.Bounds = new System.Drawing.Rectangle(160, top, 320, 20);
+            // Combos get their drop-down button, as the designer gives them
+            (editor as DevExpress.XtraEditors.ComboBoxEdit)?.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
             parent.Controls.Add(editor);
             top += editor.Height + 10;
         }
