@@ -20,10 +20,18 @@ namespace Streamer.Common
         private const string PolicyKey = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System";
         private const int AnyProtocol = 256;
 
-        public static Bitmap GetScreenSnapshot(int index, float scale)
+        /// <summary>
+        /// Bounds of screen index, or of the first screen when there is no such screen.
+        /// </summary>
+        public static Rectangle GetScreenBounds(int index)
         {
             var screens = System.Windows.Forms.Screen.AllScreens;
-            var bounds = screens[index < screens.Length ? index : 0].Bounds;
+            return screens[index < screens.Length ? index : 0].Bounds;
+        }
+
+        public static Bitmap GetScreenSnapshot(int index, float scale)
+        {
+            var bounds = GetScreenBounds(index);
             var bitmap = new Bitmap((int)(bounds.Width * scale), (int)(bounds.Height * scale));
             using (var graphics = Graphics.FromImage(bitmap))
             {

@@ -22,8 +22,7 @@ namespace Streamer.Model
         /// </summary>
         public void SetSize()
         {
-            var screens = System.Windows.Forms.Screen.AllScreens;
-            var bounds = screens[Index < screens.Length ? Index : 0].Bounds;
+            var bounds = Streamer.Common.SystemManager.GetScreenBounds(Index);
             Width = (int)(bounds.Width * Scale);
             Height = (int)(bounds.Height * Scale);
         }

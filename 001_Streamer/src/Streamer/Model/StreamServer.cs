@@ -141,8 +141,7 @@ namespace Streamer.Model
         {
             if (source is Screen screen)
             {
-                var screens = System.Windows.Forms.Screen.AllScreens;
-                var bounds = screens[screen.Index < screens.Length ? screen.Index : 0].Bounds;
+                var bounds = SystemManager.GetScreenBounds(screen.Index);
                 return string.Format(CultureInfo.InvariantCulture, "-f gdigrab -framerate {0} -offset_x {1} -offset_y {2} -video_size {3}x{4} -i desktop",
                     Parameters.Framerate, (int)(bounds.X * screen.Scale), (int)(bounds.Y * screen.Scale), screen.Width, screen.Height);
             }
