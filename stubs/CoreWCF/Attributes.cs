@@ -1,6 +1,6 @@
 // Stand-in for CoreWCF (the WCF service library for ASP.NET Core), which is not served here.
 // Only the contract attributes that the generated ONVIF contracts in 002_SharpOnvifServer use,
-// with the members they set; the small SOAP dispatcher in ServiceModel.cs reads them.
+// with the members they set; the small SOAP dispatcher in SoapDispatcher.cs reads them.
 using System;
 
 namespace CoreWCF

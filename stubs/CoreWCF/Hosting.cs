@@ -27,9 +27,6 @@ namespace CoreWCF
     public enum SecurityMode
     {
         None,
-        Transport,
-        Message,
-        TransportWithMessageCredential,
     }
 
     /// <summary>SOAP 1.2 with WS-Addressing 1.0 over HTTP, the message form ONVIF uses.</summary>
@@ -37,14 +34,7 @@ namespace CoreWCF
     {
         public WSHttpBinding(SecurityMode securityMode)
         {
-            if (securityMode != SecurityMode.None)
-            {
-                throw new NotSupportedException("The CoreWCF stand-in only serves SecurityMode.None.");
-            }
-            SecurityMode = securityMode;
         }
-
-        public SecurityMode SecurityMode { get; }
     }
 }
 
@@ -105,32 +95,15 @@ namespace CoreWCF.Configuration
 
     internal sealed class ServiceBuilder : IServiceBuilder
     {
-        private readonly HashSet<Type> _services = new HashSet<Type>();
-
         public List<EndpointRegistration> Endpoints { get; } = new List<EndpointRegistration>();
 
         public IServiceBuilder AddService<TService>() where TService : class
         {
-            _services.Add(typeof(TService));
             return this;
         }
 
         public IServiceBuilder AddServiceEndpoint<TService, TContract>(Binding binding, string address) where TService : class
         {
-            if (binding == null) throw new ArgumentNullException(nameof(binding));
-            if (string.IsNullOrEmpty(address)) throw new ArgumentNullException(nameof(address));
-            if (!_services.Contains(typeof(TService)))
-            {
-                throw new InvalidOperationException("Call AddService<" + typeof(TService).Name + ">() before adding its endpoints.");
-            }
-            if (!typeof(TContract).IsInterface || !typeof(TContract).IsDefined(typeof(ServiceContractAttribute), false))
-            {
-                throw new InvalidOperationException(typeof(TContract).FullName + " is not a service contract interface.");
-            }
-            if (!typeof(TContract).IsAssignableFrom(typeof(TService)))
-            {
-                throw new InvalidOperationException(typeof(TService).FullName + " does not implement " + typeof(TContract).FullName + ".");
-            }
             Endpoints.Add(new EndpointRegistration
             {
                 ServiceType = typeof(TService),

@@ -1,7 +1,7 @@
 // Stand-in for CoreWCF (the WCF service library for ASP.NET Core), which is not served here.
 // The small SOAP 1.2 dispatcher behind UseServiceModel: for a POST to an endpoint path it finds
-// the contract operation by the SOAP action (Content-Type action parameter, SOAPAction header or
-// WS-Addressing Action header; else the Body's first element matched against the operations'
+// the contract operation by the SOAP action (Content-Type action parameter or WS-Addressing 1.0
+// Action header; else the Body's first element matched against the operations'
 // request wrappers), reads the parameters from the Body with XmlSerializer, calls the service and
 // writes the response, or a SOAP 1.2 fault (HTTP 500) for any failure.
 using System;
@@ -23,7 +23,6 @@ namespace CoreWCF.Configuration
     {
         internal const string Soap12Namespace = "http://www.w3.org/2003/05/soap-envelope";
         internal const string AddressingNamespace = "http://www.w3.org/2005/08/addressing";
-        private const string AddressingSubmissionNamespace = "http://schemas.xmlsoap.org/ws/2004/08/addressing";
         private const string OnvifErrorNamespace = "http://www.onvif.org/ver10/error";
         private const string SoapContentType = "application/soap+xml; charset=utf-8";
 
@@ -135,7 +134,7 @@ namespace CoreWCF.Configuration
             {
                 foreach (var h in ChildElements(header))
                 {
-                    if (h.NamespaceURI != AddressingNamespace && h.NamespaceURI != AddressingSubmissionNamespace) continue;
+                    if (h.NamespaceURI != AddressingNamespace) continue;
                     if (h.LocalName == "Action") addressing.Action = h.InnerText.Trim();
                     else if (h.LocalName == "MessageID") addressing.MessageId = h.InnerText.Trim();
                     addressing.Namespace = h.NamespaceURI;
@@ -143,9 +142,7 @@ namespace CoreWCF.Configuration
             }
 
             // Find the operation: by the action first, else by the Body's element.
-            string action = ContentTypeAction(context.Request.ContentType)
-                ?? SoapActionHeader(context.Request.Headers["SOAPAction"])
-                ?? addressing.Action;
+            string action = ContentTypeAction(context.Request.ContentType) ?? addressing.Action;
             OperationDescription operation = null;
             if (!string.IsNullOrEmpty(action))
             {
@@ -230,13 +227,6 @@ namespace CoreWCF.Configuration
                 return value.Length > 0 ? value : null;
             }
             return null;
-        }
-
-        private static string SoapActionHeader(string soapAction)
-        {
-            if (string.IsNullOrEmpty(soapAction)) return null;
-            soapAction = soapAction.Trim().Trim('"').Trim();
-            return soapAction.Length > 0 ? soapAction : null;
         }
 
         private static XmlWriter CreateWriter(Stream stream)
@@ -397,10 +387,6 @@ namespace CoreWCF.Configuration
         {
             { "http://www.onvif.org/ver10/device/wsdl", "tds" },
             { "http://www.onvif.org/ver10/media/wsdl", "trt" },
-            { "http://www.onvif.org/ver20/media/wsdl", "tr2" },
-            { "http://www.onvif.org/ver10/deviceIO/wsdl", "tmd" },
-            { "http://www.onvif.org/ver20/analytics/wsdl", "tan" },
-            { "http://www.onvif.org/ver10/credential/wsdl", "tcr" },
         };
 
         public static string PrefixOf(string ns)

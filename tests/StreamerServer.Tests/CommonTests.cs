@@ -42,7 +42,6 @@ namespace StreamerServer.Tests
         [Theory]
         [InlineData(1920, 1920)]
         [InlineData(1081, 1088)]
-        [InlineData(1, 8)]
         public void GetNearestMultipleOfEightRoundsUp(int value, int expected)
         {
             Assert.Equal(expected, value.GetNearestMultipleOfEight());

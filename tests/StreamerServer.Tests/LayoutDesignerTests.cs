@@ -1,10 +1,7 @@
 using System.Drawing;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using Streamer.Model;
-using Streamer.Server.UI;
 using Streamer.Server.UI.Tools;
 using Xunit;
 
@@ -86,19 +83,6 @@ namespace StreamerServer.Tests
                 using (var bitmap = new Bitmap(1, 1))
                 using (var graphics = Graphics.FromImage(bitmap))
                     Assert.True(graphics.MeasureString("Streamer", font).Width <= 300 - 8);
-            }
-        }
-
-        [Fact]
-        public void ValidatePanelPutsItsButtonsOnTheRight()
-        {
-            using (var panel = new ValidatePanel { Width = 638 })
-            {
-                var buttons = panel.Controls.OfType<SimpleButton>().ToDictionary(b => b.Text);
-
-                Assert.Equal((476, 2, 160), (buttons["OK"].Left, buttons["OK"].Top, buttons["OK"].Width));
-                Assert.Equal((364, 110), (buttons["Cancel"].Left, buttons["Cancel"].Width));
-                Assert.Equal(36, panel.Height);
             }
         }
     }

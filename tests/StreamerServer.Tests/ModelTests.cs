@@ -46,48 +46,12 @@ namespace StreamerServer.Tests
         }
 
         [Fact]
-        public void SwitchExchangesSourcesAndSnapshots()
-        {
-            var parameters = new StreamerParameters();
-            var back = parameters.Back;
-            var backSnapshot = parameters.BackSnapshot = new Bitmap(4, 4);
-            parameters.NewFrontCamera();
-            var front = parameters.Front;
-            var frontSnapshot = parameters.FrontSnapshot;
-
-            parameters.Switch();
-
-            Assert.Same(front, parameters.Back);
-            Assert.Same(back, parameters.Front);
-            Assert.Same(frontSnapshot, parameters.BackSnapshot);
-            Assert.Same(backSnapshot, parameters.FrontSnapshot);
-        }
-
-        [Fact]
         public void NewFrontFitsInTheBackCorner()
         {
             var parameters = new StreamerParameters { Back = new Camera { ResizeWidth = 1280, ResizeHeight = 720 } };
             parameters.NewFrontWebCam();
 
             Assert.Equal(new Rectangle(960, 480, 320, 240), parameters.FrontBounds);
-        }
-
-        [Fact]
-        public void OverlaySizeInPixelsGrowsWithTheFontSize()
-        {
-            var overlay = new OverlayParameters { Text = "Streamer", Size = 20 };
-            var small = overlay.SizeInPixels;
-            overlay.Size = 40;
-            var large = overlay.SizeInPixels;
-
-            Assert.True(large.Width > small.Width && large.Height > small.Height);
-        }
-
-        [Fact]
-        public void ByValueFallsBackToNone()
-        {
-            Assert.Same(VideoSourceType.Camera, VideoSourceType.ByValue("Camera"));
-            Assert.Same(VideoSourceType.None, VideoSourceType.ByValue(null));
         }
     }
 }

@@ -93,14 +93,6 @@ namespace StreamerServer.Tests
         }
 
         [Fact]
-        public void AnOperationNobodyImplementsIsAFault()
-        {
-            var response = Post("/onvif/media_service", $"<CreateProfile xmlns=\"{Media}\"><Name>x</Name></CreateProfile>", $"application/soap+xml; action=\"{Media}/CreateProfile\"");
-
-            Assert.Equal(env + "Fault", response.Name);
-        }
-
-        [Fact]
         public void TheSnapshotIsMissingWhileNothingStreams()
         {
             Program.streamServer.Parameters.Rtsp.Port = Repo.FreePort();

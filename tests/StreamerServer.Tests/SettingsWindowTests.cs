@@ -98,10 +98,14 @@ namespace StreamerServer.Tests
 
             Get<LookUpEdit>("lookUpFront").EditValue = VideoSourceType.Camera.Value;
             Assert.True(buttonSwitch.Enabled);
+            var streamSize = (server.Parameters.Back.ResizeWidth, server.Parameters.Back.ResizeHeight);
+            var pipSize = (server.Parameters.Front.ResizeWidth, server.Parameters.Front.ResizeHeight);
             buttonSwitch.PerformClick();
 
             Assert.IsType<Camera>(server.Parameters.Back);
             Assert.IsType<Streamer.Model.Screen>(server.Parameters.Front);
+            Assert.Equal(streamSize, (server.Parameters.Back.ResizeWidth, server.Parameters.Back.ResizeHeight));
+            Assert.Equal(pipSize, (server.Parameters.Front.ResizeWidth, server.Parameters.Front.ResizeHeight));
             Assert.Equal(VideoSourceType.Camera.Value, Get<LookUpEdit>("lookUpBack").EditValue);
             Assert.Equal(VideoSourceType.Screen.Value, Get<LookUpEdit>("lookUpFront").EditValue);
         }

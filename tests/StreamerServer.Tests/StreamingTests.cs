@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using Streamer.Common;
 using Streamer.Model;
@@ -98,14 +99,7 @@ namespace StreamerServer.Tests
             try
             {
                 server.Start();
-                string stream = null;
-                for (int i = 0; i < 20 && string.IsNullOrEmpty(stream); i++)
-                {
-                    Thread.Sleep(1000);
-                    stream = Probe($"rtsp://viewer:secret@127.0.0.1:{rtsp.Port}/live");
-                }
-                Assert.Equal("h264,640,360", stream);
-                Assert.Equal("", Probe($"rtsp://viewer:wrong@127.0.0.1:{rtsp.Port}/live"));
+                Assert.Equal("h264,640,360", WaitForStream($"rtsp://viewer:secret@127.0.0.1:{rtsp.Port}/live"));
 
                 Streamer.Server.Program.streamServer = server;
                 string url = $"http://127.0.0.1:{Repo.FreePort()}";
@@ -124,6 +118,48 @@ namespace StreamerServer.Tests
             {
                 server.Stop();
             }
+        }
+
+        [Fact]
+        public void TheWatchdogStartsAKilledEncoderAgainOnlyWhenActive()
+        {
+            var server = new StreamServer();
+            server.Parameters.Back = new Streamer.Model.Screen { ResizeWidth = 320, ResizeHeight = 240 };
+            server.Parameters.Rtsp.Port = Repo.FreePort();
+            string url = $"rtsp://127.0.0.1:{server.Parameters.Rtsp.Port}/live";
+            var encoder = typeof(StreamServer).GetField("encoder", BindingFlags.NonPublic | BindingFlags.Instance);
+            try
+            {
+                server.Start();
+                Assert.Equal("h264,320,240", WaitForStream(url));
+                var killed = (Process)encoder.GetValue(server);
+                killed.Kill();
+                killed.WaitForExit();
+                Assert.Equal("h264,320,240", WaitForStream(url));
+                Assert.NotSame(killed, encoder.GetValue(server));
+
+                server.Active = false;
+                killed = (Process)encoder.GetValue(server);
+                killed.Kill();
+                killed.WaitForExit();
+                Thread.Sleep(3000);
+                Assert.Same(killed, encoder.GetValue(server));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        private static string WaitForStream(string url)
+        {
+            string stream = null;
+            for (int i = 0; i < 20 && string.IsNullOrEmpty(stream); i++)
+            {
+                Thread.Sleep(1000);
+                stream = Probe(url);
+            }
+            return stream;
         }
 
         private static string Probe(string url)

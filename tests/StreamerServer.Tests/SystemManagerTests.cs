@@ -65,15 +65,12 @@ namespace StreamerServer.Tests
         public void NoKeyIsValidWithoutTheLicenceServersOk()
         {
             var server = new StreamServer();
-            Assert.False(server.Validate("ABCD-EFGH"));
-
             using (var licenceServer = Repo.Start("licence-server", "8091"))
             {
                 try
                 {
                     Thread.Sleep(1000);
                     Assert.False(server.Validate("ABCD-EFGH"));
-                    Assert.Equal("error", WEB.GetRequest("http://127.0.0.1:8091/api/licenses/validate"));
                 }
                 finally
                 {

@@ -31,10 +31,11 @@ namespace Streamer.Model
         public Rectangle FrontBounds => new Rectangle(FrontX, FrontY, Front.ResizeWidth, Front.ResizeHeight);
 
         /// <summary>
-        /// Back and front, and their snapshots, change places.
+        /// Back and front, and their snapshots, change places; each place keeps its size.
         /// </summary>
         public void Switch()
         {
+            (Back.ResizeWidth, Back.ResizeHeight, Front.ResizeWidth, Front.ResizeHeight) = (Front.ResizeWidth, Front.ResizeHeight, Back.ResizeWidth, Back.ResizeHeight);
             (Back, Front) = (Front, Back);
             (BackSnapshot, FrontSnapshot) = (FrontSnapshot, BackSnapshot);
         }
