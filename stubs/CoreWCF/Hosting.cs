@@ -50,11 +50,9 @@ namespace CoreWCF.Configuration
 
     public static class ServiceModelServiceCollectionExtensions
     {
-        /// <summary>Registers what UseServiceModel needs.</summary>
+        /// <summary>UseServiceModel needs no registered service in the stand-in.</summary>
         public static IServiceCollection AddServiceModelServices(this IServiceCollection services)
         {
-            if (services == null) throw new ArgumentNullException(nameof(services));
-            services.AddSingleton<ServiceModelMarker>();
             return services;
         }
     }
@@ -67,22 +65,12 @@ namespace CoreWCF.Configuration
         /// </summary>
         public static IApplicationBuilder UseServiceModel(this IApplicationBuilder app, Action<IServiceBuilder> configureServices)
         {
-            if (app == null) throw new ArgumentNullException(nameof(app));
-            if (configureServices == null) throw new ArgumentNullException(nameof(configureServices));
-            if (app.ApplicationServices.GetService(typeof(ServiceModelMarker)) == null)
-            {
-                throw new InvalidOperationException("Call services.AddServiceModelServices() before app.UseServiceModel().");
-            }
             var builder = new ServiceBuilder();
             configureServices(builder);
             var dispatcher = new SoapDispatcher(app.ApplicationServices, builder.Endpoints);
             app.Use(next => context => dispatcher.InvokeAsync(context, next));
             return app;
         }
-    }
-
-    internal sealed class ServiceModelMarker
-    {
     }
 
     internal sealed class EndpointRegistration

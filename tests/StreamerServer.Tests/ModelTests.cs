@@ -48,10 +48,10 @@ namespace StreamerServer.Tests
         [Fact]
         public void NewFrontFitsInTheBackCorner()
         {
-            var parameters = new StreamerParameters { Back = new Camera { ResizeWidth = 1280, ResizeHeight = 720 } };
+            var parameters = new StreamerParameters { Back = new Camera { Width = 1920, Height = 1080, ResizeWidth = 1280, ResizeHeight = 720 } };
             parameters.NewFrontWebCam();
 
-            Assert.Equal(new Rectangle(960, 480, 320, 240), parameters.FrontBounds);
+            Assert.Equal(new Rectangle(1440, 720, 480, 360), parameters.FrontBounds);
         }
     }
 }

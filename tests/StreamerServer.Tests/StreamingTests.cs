@@ -16,7 +16,7 @@ namespace StreamerServer.Tests
         {
             var server = new StreamServer();
             var p = server.Parameters;
-            p.Back = new Streamer.Model.Screen { ResizeWidth = 1280, ResizeHeight = 720 };
+            p.Back = new Streamer.Model.Screen { ResizeWidth = 640, ResizeHeight = 360 };
             var camera = new Camera { Url = "rtsp://127.0.0.1:8564/cam", Username = "admin", Password = "p@ss", ResizeWidth = 320, ResizeHeight = 180 };
             p.Front = camera;
             p.FrontX = 960;
@@ -35,7 +35,7 @@ namespace StreamerServer.Tests
 
             var screen = System.Windows.Forms.Screen.AllScreens[0].Bounds;
             Assert.StartsWith($"-f gdigrab -framerate 30 -offset_x 0 -offset_y 0 -video_size {screen.Width}x{screen.Height} -i desktop -rtsp_transport tcp -i \"rtsp://admin:p%40ss@127.0.0.1:8564/cam\" -rtsp_transport tcp -i \"rtsp://admin:p%40ss@127.0.0.1:8564/cam\"", command);
-            Assert.Contains("-filter_complex \"[0:v]scale=1280:720[back];[1:v]scale=320:180[front];[back][front]overlay=960:540[pip];[pip]drawtext=font='Arial':text='Hall\\: live':fontsize=24:fontcolor=white:x=10:y=20[osd]\" -map \"[osd]\" -map 2:a -c:a aac", command);
+            Assert.Contains($"-filter_complex \"[0:v]scale={screen.Width}:{screen.Height}[back];[1:v]scale=320:180[front];[back][front]overlay=960:540[pip];[pip]drawtext=font='Arial':text='Hall\\: live':fontsize=24:fontcolor=white:x=10:y=20[osd];[osd]scale=640:360[out]\" -map \"[out]\" -map 2:a -c:a aac", command);
             Assert.EndsWith("-c:v h264_nvenc -preset fast -profile:v main -pix_fmt yuv420p -b:v 3000k -r 30 -g 30 -max_delay 300000 -f rtsp -rtsp_transport tcp rtsp://127.0.0.1:18554/studio", command);
         }
 
@@ -46,7 +46,7 @@ namespace StreamerServer.Tests
             server.Parameters.Back = new WebCam { Name = "Stand-in Camera", ResizeWidth = 640, ResizeHeight = 480 };
             server.Parameters.ShowOverlay = false;
 
-            Assert.StartsWith("-f dshow -video_size 640x480 -i video=\"Stand-in Camera\" -filter_complex \"[0:v]scale=640:480[back]\" -map \"[back]\" -c:v libx264", server.Command);
+            Assert.StartsWith("-f dshow -video_size 640x480 -i video=\"Stand-in Camera\" -filter_complex \"[0:v]scale=640:480[back];[back]scale=640:480[out]\" -map \"[out]\" -c:v libx264", server.Command);
         }
 
         [Fact]

@@ -105,7 +105,7 @@ namespace Streamer.Model
                 if (p.Back != null)
                 {
                     inputs.Add(Input(p.Back));
-                    filters.Add($"[0:v]scale={p.Back.ResizeWidth}:{p.Back.ResizeHeight}[back]");
+                    filters.Add($"[0:v]scale={p.Back.Width}:{p.Back.Height}[back]");
                     video = "back";
                 }
                 if (p.Front != null)
@@ -119,6 +119,11 @@ namespace Streamer.Model
                 {
                     filters.Add($"[{video}]drawtext=font='{p.Overlay.Font}':text='{Escape(p.Overlay.Text)}':fontsize={p.Overlay.Size}:fontcolor=white:x={p.Overlay.X}:y={p.Overlay.Y}[osd]");
                     video = "osd";
+                }
+                if (p.Back != null)
+                {
+                    filters.Add($"[{video}]scale={p.Back.ResizeWidth}:{p.Back.ResizeHeight}[out]");
+                    video = "out";
                 }
                 string audio = "";
                 if (p.StreamAudio)

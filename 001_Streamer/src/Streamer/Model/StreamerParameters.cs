@@ -56,16 +56,16 @@ namespace Streamer.Model
         }
 
         /// <summary>
-        /// A new front takes a quarter of the back's width, in its bottom right corner.
+        /// A new front takes a quarter of the back's own width, in the bottom right corner of its own size.
         /// </summary>
         private void SetFront(IVideoSource front, Image snapshot)
         {
             if (Back != null)
             {
-                front.ResizeWidth = (Back.ResizeWidth / 4).GetNearestMultipleOfEight();
+                front.ResizeWidth = (Back.Width / 4).GetNearestMultipleOfEight();
                 front.ResizeHeight = (front.ResizeWidth * front.Height / front.Width).GetNearestMultipleOfEight();
-                FrontX = Back.ResizeWidth - front.ResizeWidth;
-                FrontY = Back.ResizeHeight - front.ResizeHeight;
+                FrontX = Back.Width - front.ResizeWidth;
+                FrontY = Back.Height - front.ResizeHeight;
             }
             Front = front;
             FrontSnapshot = snapshot;
