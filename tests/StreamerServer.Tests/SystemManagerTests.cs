@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Threading;
+using NetFwTypeLib;
 using Streamer.Common;
 using Streamer.Model;
 using Xunit;
@@ -15,6 +16,21 @@ namespace StreamerServer.Tests
 
             Assert.True(SystemManager.CheckPorts(18554, 18000));
             Assert.False(SystemManager.CheckPorts(18554, 18001));
+        }
+
+        [Fact]
+        public void TheFirewallInterfacesKeepTheirNativeSlots()
+        {
+            int Slot(System.Reflection.MethodInfo method) => System.Runtime.InteropServices.Marshal.GetComSlotForMethodInfo(method);
+            var rule = typeof(INetFwRule);
+
+            Assert.Equal(18, Slot(typeof(INetFwPolicy2).GetProperty("Rules").GetGetMethod()));
+            Assert.Equal(8, Slot(typeof(INetFwRules).GetMethod("Add")));
+            Assert.Equal(11, Slot(typeof(INetFwRules).GetMethod("GetEnumerator")));
+            Assert.Equal((8, 10, 16, 18), (Slot(rule.GetProperty("Name").GetSetMethod()), Slot(rule.GetProperty("Description").GetSetMethod()),
+                Slot(rule.GetProperty("Protocol").GetSetMethod()), Slot(rule.GetProperty("LocalPorts").GetSetMethod())));
+            Assert.Equal((33, 34, 41, 42), (Slot(rule.GetProperty("Enabled").GetGetMethod()), Slot(rule.GetProperty("Enabled").GetSetMethod()),
+                Slot(rule.GetProperty("Action").GetGetMethod()), Slot(rule.GetProperty("Action").GetSetMethod())));
         }
 
         [Fact]

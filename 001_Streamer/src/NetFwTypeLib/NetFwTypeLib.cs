@@ -13,6 +13,33 @@ namespace NetFwTypeLib
     public interface INetFwPolicy2
     {
         /// <summary>
+        /// Native members before get_Rules, declared in their vtable order so that Rules keeps
+        /// its slot; the program does not call them.
+        /// </summary>
+        [DispId(1)]
+        int CurrentProfileTypes { get; }
+        [DispId(2)]
+        bool get_FirewallEnabled(int profileType);
+        [DispId(2)]
+        void set_FirewallEnabled(int profileType, bool enabled);
+        [DispId(3)]
+        object get_ExcludedInterfaces(int profileType);
+        [DispId(3)]
+        void set_ExcludedInterfaces(int profileType, object interfaces);
+        [DispId(4)]
+        bool get_BlockAllInboundTraffic(int profileType);
+        [DispId(4)]
+        void set_BlockAllInboundTraffic(int profileType, bool block);
+        [DispId(5)]
+        bool get_NotificationsDisabled(int profileType);
+        [DispId(5)]
+        void set_NotificationsDisabled(int profileType, bool disabled);
+        [DispId(6)]
+        bool get_UnicastResponsesToMulticastBroadcastDisabled(int profileType);
+        [DispId(6)]
+        void set_UnicastResponsesToMulticastBroadcastDisabled(int profileType, bool disabled);
+
+        /// <summary>
         /// INetFwRules
         /// </summary>
         /// <remarks>
@@ -140,6 +167,13 @@ namespace NetFwTypeLib
         }
 
         /// <summary>
+        /// Native members that the program does not call, declared in their vtable order so that
+        /// the members after them keep their slots.
+        /// </summary>
+        [DispId(4)]
+        string serviceName { get; set; }
+
+        /// <summary>
         /// OLE_TLIB
         /// </summary>
         /// <remarks>
@@ -199,6 +233,23 @@ namespace NetFwTypeLib
             [param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
+
+        /// <summary>
+        /// Native members that the program does not call, declared in their vtable order so that
+        /// the members after them keep their slots.
+        /// </summary>
+        [DispId(7)]
+        string RemotePorts { get; set; }
+        [DispId(8)]
+        string LocalAddresses { get; set; }
+        [DispId(9)]
+        string RemoteAddresses { get; set; }
+        [DispId(10)]
+        string IcmpTypesAndCodes { get; set; }
+        [DispId(11)]
+        int Direction { get; set; }
+        [DispId(12)]
+        object Interfaces { get; set; }
 
         /// <summary>
         /// OLE_TLIB
@@ -262,6 +313,17 @@ namespace NetFwTypeLib
         }
 
         /// <summary>
+        /// Native members that the program does not call, declared in their vtable order so that
+        /// the members after them keep their slots.
+        /// </summary>
+        [DispId(15)]
+        string Grouping { get; set; }
+        [DispId(16)]
+        int Profiles { get; set; }
+        [DispId(17)]
+        bool EdgeTraversal { get; set; }
+
+        /// <summary>
         /// OLE_TLIB
         /// </summary>
         /// <remarks>
@@ -306,6 +368,12 @@ namespace NetFwTypeLib
         IEnumerable
     {
         /// <summary>
+        /// get_Count, before Add in the native vtable.
+        /// </summary>
+        [DispId(1)]
+        int Count { get; }
+
+        /// <summary>
         /// OLE_TLIB
         /// </summary>
         /// <remarks>
@@ -321,6 +389,15 @@ namespace NetFwTypeLib
         /// </remarks>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         void Add([In, MarshalAs(UnmanagedType.Interface)] INetFwRule rule);
+
+        /// <summary>
+        /// Remove and Item, before get__NewEnum in the native vtable.
+        /// </summary>
+        [DispId(3)]
+        void Remove([In, MarshalAs(UnmanagedType.BStr)] string name);
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        INetFwRule Item([In, MarshalAs(UnmanagedType.BStr)] string name);
 
         /// <summary>
         /// OLE_TLIB

@@ -55,6 +55,7 @@ namespace Streamer.Common
                 }
 
 
+                resp.Close();
                 return "null";
             }
             catch (Exception ex)
@@ -95,6 +96,7 @@ namespace Streamer.Common
                 }
 
 
+                resp.Close();
                 return default(T);
             }
             catch
@@ -130,6 +132,7 @@ namespace Streamer.Common
             }
 
 
+            resp.Close();
             return null;
         }
 
@@ -154,6 +157,7 @@ namespace Streamer.Common
                 return responseText;
             }
 
+            resp.Close();
             return null;
         }
 
@@ -429,12 +433,14 @@ namespace Streamer.Common
                 var httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
                 httpWebRequest.UserAgent = "Mozilla/5.0 (Windows NT 6.1; WOW64; rv:38.0) Gecko/20100101 Firefox/38.0";
                 httpWebRequest.Accept = "text/html,application/xhtml+xml,application/xml;q=0.9,*/*;q=0.8";
-                httpWebRequest.Headers.Add("Accept-Encoding", "gzip, deflate");
-                var httpWebReponse = httpWebRequest.GetResponse();
-                var stream = httpWebReponse.GetResponseStream();
-                var image = System.Drawing.Image.FromStream(stream);
-                stream.Close();
-                return image;
+                httpWebRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
+                using (var httpWebReponse = httpWebRequest.GetResponse())
+                {
+                    var stream = httpWebReponse.GetResponseStream();
+                    var image = System.Drawing.Image.FromStream(stream);
+                    stream.Close();
+                    return image;
+                }
             }
             catch
             {
