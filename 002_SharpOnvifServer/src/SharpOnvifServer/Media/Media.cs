@@ -12,7 +12,7 @@ namespace SharpOnvifServer.Media
         [return: CoreWCF.MessageParameterAttribute(Name="Capabilities")]
         Capabilities GetServiceCapabilities();
         
-        [CoreWCF.OperationContractAttribute(Action="http://www.onvif.org/ver10/media/wsdlGetVideoSources/")]
+        [CoreWCF.OperationContractAttribute(Action="http://www.onvif.org/ver10/media/wsdl/GetVideoSources")]
         [CoreWCF.XmlSerializerFormatAttribute()]
         [CoreWCF.ServiceKnownType(typeof(ConfigurationEntity))]
         [CoreWCF.ServiceKnownType(typeof(DeviceEntity))]
@@ -40,7 +40,7 @@ namespace SharpOnvifServer.Media
         [return: CoreWCF.MessageParameterAttribute(Name="Profile")]
         Profile CreateProfile(string Name, string Token);
 
-        [CoreWCF.OperationContractAttribute(Action="http://www.onvif.org/ver10/media/wsdlGetProfile/")]
+        [CoreWCF.OperationContractAttribute(Action="http://www.onvif.org/ver10/media/wsdl/GetProfile")]
         [CoreWCF.XmlSerializerFormatAttribute()]
         [CoreWCF.ServiceKnownType(typeof(ConfigurationEntity))]
         [CoreWCF.ServiceKnownType(typeof(DeviceEntity))]
@@ -182,7 +182,7 @@ namespace SharpOnvifServer.Media
         [return: CoreWCF.MessageParameterAttribute(Name="Configurations")]
         GetVideoEncoderConfigurationsResponse GetVideoEncoderConfigurations(GetVideoEncoderConfigurationsRequest request);
         
-        [CoreWCF.OperationContractAttribute(Action="http://www.onvif.org/ver10/media/wsdlGetAudioSourceConfigurations/")]
+        [CoreWCF.OperationContractAttribute(Action="http://www.onvif.org/ver10/media/wsdl/GetAudioSourceConfigurations")]
         [CoreWCF.XmlSerializerFormatAttribute()]
         [CoreWCF.ServiceKnownType(typeof(ConfigurationEntity))]
         [CoreWCF.ServiceKnownType(typeof(DeviceEntity))]
@@ -384,7 +384,7 @@ namespace SharpOnvifServer.Media
         [CoreWCF.ServiceKnownType(typeof(DeviceEntity))]
         void SetAudioDecoderConfiguration(AudioDecoderConfiguration Configuration, bool ForcePersistence);
         
-        [CoreWCF.OperationContractAttribute(Action="http://www.onvif.org/ver10/media/wsdlGetVideoSourceConfigurationOptions/")]
+        [CoreWCF.OperationContractAttribute(Action="http://www.onvif.org/ver10/media/wsdl/GetVideoSourceConfigurationOptions")]
         [CoreWCF.XmlSerializerFormatAttribute()]
         [CoreWCF.ServiceKnownType(typeof(ConfigurationEntity))]
         [CoreWCF.ServiceKnownType(typeof(DeviceEntity))]

@@ -175,7 +175,7 @@ namespace SharpOnvifServer.Media2 {
         [return: CoreWCF.MessageParameterAttribute(Name="Configurations")]
         GetVideoEncoderConfigurationsResponse GetVideoEncoderConfigurations(GetVideoEncoderConfigurationsRequest request);
         
-        [CoreWCF.OperationContractAttribute(Action="http://www.onvif.org/ver20/media/wsdl/GetAudioSourceConfigurations/")]
+        [CoreWCF.OperationContractAttribute(Action="http://www.onvif.org/ver20/media/wsdl/GetAudioSourceConfigurations")]
         [CoreWCF.XmlSerializerFormatAttribute()]
         [CoreWCF.ServiceKnownTypeAttribute(typeof(SharpOnvifServer.Device.DeviceEntity))]
         [CoreWCF.ServiceKnownTypeAttribute(typeof(SharpOnvifServer.DeviceIO.ReceiverConfiguration))]
@@ -272,7 +272,7 @@ namespace SharpOnvifServer.Media2 {
         [CoreWCF.ServiceKnownTypeAttribute(typeof(ConfigurationEntity))]
         void SetAudioDecoderConfiguration(AudioDecoderConfiguration Configuration);
         
-        [CoreWCF.OperationContractAttribute(Action="http://www.onvif.org/ver20/media/wsdl/GetVideoSourceConfigurationOptions/")]
+        [CoreWCF.OperationContractAttribute(Action="http://www.onvif.org/ver20/media/wsdl/GetVideoSourceConfigurationOptions")]
         [CoreWCF.XmlSerializerFormatAttribute()]
         [CoreWCF.ServiceKnownTypeAttribute(typeof(SharpOnvifServer.Device.DeviceEntity))]
         [CoreWCF.ServiceKnownTypeAttribute(typeof(SharpOnvifServer.DeviceIO.ReceiverConfiguration))]
