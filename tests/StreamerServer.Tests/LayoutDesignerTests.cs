@@ -69,6 +69,19 @@ namespace StreamerServer.Tests
         }
 
         [Fact]
+        public void APortraitBackFillsTheDesignerWhereverItIsPlaced()
+        {
+            using (var designer = new VideoLayoutDesigner { Location = new Point(20, 30), Size = new Size(480, 400) })
+            {
+                var parameters = Parameters();
+                parameters.Back = new Camera { Width = 720, Height = 1280 };
+                designer.StreamerParameters = parameters;
+
+                Assert.Equal(new Rectangle(0, 0, 480, 400), Field<PictureBox>(designer, "pictureLayout").Bounds);
+            }
+        }
+
+        [Fact]
         public void TheOverlayFontFitsItsBox()
         {
             using (var osd = new OSDControl { OverlayParameters = new OverlayParameters { Text = "Streamer", Font = "Arial" } })

@@ -44,12 +44,17 @@ namespace StreamerServer.Tests
 
         private XElement Post(string service, string body, string contentType = "application/soap+xml; charset=utf-8", string header = "")
         {
+            return Envelope(service, body, contentType, header).Element(env + "Body").Elements().First();
+        }
+
+        private XElement Envelope(string service, string body, string contentType = "application/soap+xml; charset=utf-8", string header = "")
+        {
             string envelope = $"<s:Envelope xmlns:s=\"{env.NamespaceName}\" xmlns:a=\"http://www.w3.org/2005/08/addressing\"><s:Header>{header}</s:Header><s:Body>{body}</s:Body></s:Envelope>";
             var content = new StringContent(envelope, Encoding.UTF8);
             content.Headers.Remove("Content-Type");
             content.Headers.TryAddWithoutValidation("Content-Type", contentType);
             var response = client.PostAsync(url + service, content).Result;
-            return XDocument.Parse(response.Content.ReadAsStringAsync().Result).Root.Element(env + "Body").Elements().First();
+            return XDocument.Parse(response.Content.ReadAsStringAsync().Result).Root;
         }
 
         [Fact]
@@ -75,6 +80,26 @@ namespace StreamerServer.Tests
 
             Assert.Equal("rtsp://192.0.2.10:8554/hall", response.Descendants(tt + "Uri").Single().Value);
             Assert.Equal($"{Media}/GetStreamUri", Program.streamServer.OnvifServer.Request.Action);
+        }
+
+        [Fact]
+        public void MediaOperationsAnswerWithTheirStandardActions()
+        {
+            XNamespace a = "http://www.w3.org/2005/08/addressing";
+            foreach (var (operation, body) in new[] { ("GetVideoSources", ""), ("GetProfile", "<ProfileToken>Profile_1</ProfileToken>") })
+            {
+                var envelope = Envelope("/onvif/media_service", $"<{operation} xmlns=\"{Media}\">{body}</{operation}>",
+                    header: $"<a:Action s:mustUnderstand=\"1\">{Media}/{operation}</a:Action>");
+                Assert.Equal($"{Media}/{operation}Response", envelope.Element(env + "Header").Element(a + "Action").Value);
+            }
+        }
+
+        [Fact]
+        public void ARequestThatIsNotXmlGoesOnToTheLaterHandlers()
+        {
+            var response = client.PostAsync(url + "/", new StringContent("{\"profile\":1}", Encoding.UTF8, "application/json")).Result;
+
+            Assert.Equal(System.Net.HttpStatusCode.NotFound, response.StatusCode);
         }
 
         [Fact]

@@ -55,6 +55,7 @@ namespace StreamerServer.Tests
         [Fact]
         public void OkSavesANewPortAndRestartsTheStream()
         {
+            Assert.Equal("Settings", form.Text);
             int port = Repo.FreePort();
             Get<TextEdit>("textPort").EditValue = port.ToString();
 
@@ -68,14 +69,19 @@ namespace StreamerServer.Tests
         }
 
         [Fact]
-        public void CancelRestoresTheOverlay()
+        public void CancelRestoresTheOverlayAndTheSources()
         {
+            var back = (server.Parameters.Back.Type, server.Parameters.Back.ResizeWidth, server.Parameters.Back.ResizeHeight);
             Get<TextEdit>("textOverlay").Text = "Changed";
             Assert.Equal("Changed", server.Parameters.Overlay.Text);
+            Get<LookUpEdit>("lookUpFront").EditValue = VideoSourceType.Camera.Value;
+            Get<SimpleButton>("buttonSwitch").PerformClick();
 
             Close(DialogResult.Cancel);
 
             Assert.Equal("Streamer", server.Parameters.Overlay.Text);
+            Assert.Equal(back, (server.Parameters.Back.Type, server.Parameters.Back.ResizeWidth, server.Parameters.Back.ResizeHeight));
+            Assert.Null(server.Parameters.Front);
             Assert.False(File.Exists(StreamServer.SettingsFile));
         }
 

@@ -47,12 +47,20 @@ namespace Streamer.Server.Onvif
                     body);
 
                 // A null content type, or one that already names an action, is passed on
-                // unchanged. For the rest, an empty or non-XML body makes XDocument.Parse throw,
-                // and that exception leaves this middleware.
+                // unchanged. An empty or non-XML body is read as an empty document, so it is passed
+                // on unchanged too.
                 if (context.Request.ContentType != null && !context.Request.ContentType.Contains("action="))
                 {
                     XNamespace ns = "http://www.w3.org/2003/05/soap-envelope";
-                    XDocument soapEnvelope = XDocument.Parse(body);
+                    XDocument soapEnvelope;
+                    try
+                    {
+                        soapEnvelope = XDocument.Parse(body);
+                    }
+                    catch (System.Xml.XmlException)
+                    {
+                        soapEnvelope = new XDocument();
+                    }
 
                     var headers = soapEnvelope.Descendants(ns + "Header").ToList();
                     var bodys = soapEnvelope.Descendants(ns + "Body").ToList();

@@ -1683,7 +1683,6 @@ namespace Streamer.Server.UI
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(708, 374);
             this.Controls.Add(this.layoutControl1);
-            this.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.streamServerBindingSource, "MotionTimeout", true));
             this.IconOptions.ShowIcon = false;
             this.Name = "FormConfig";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
+using Newtonsoft.Json;
 using Streamer.Common;
 using static Streamer.Common.Log;
 using Streamer.Model;
@@ -22,6 +23,7 @@ namespace Streamer.Server.UI
 
         private OverlayParameters initialOverlayParameters;
         private bool initialShowOverlay;
+        private StreamerParameters initialParameters;
         #endregion Private Fields
 
         public FormConfig(StreamServer streamServer)
@@ -55,6 +57,10 @@ namespace Streamer.Server.UI
             // Parameters for cancel
             initialOverlayParameters = streamServer.Parameters.Overlay.Clone();
             initialShowOverlay = streamServer.Parameters.ShowOverlay;
+            var typeNames = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto };
+            initialParameters = JsonConvert.DeserializeObject<StreamerParameters>(JsonConvert.SerializeObject(streamServer.Parameters, typeNames), typeNames);
+            initialParameters.BackSnapshot = streamServer.Parameters.BackSnapshot;
+            initialParameters.FrontSnapshot = streamServer.Parameters.FrontSnapshot;
 
             tabbedControl.SelectedTabPage = tabbedControl.TabPages[0];
             // Bind
@@ -290,6 +296,12 @@ namespace Streamer.Server.UI
                 // Cancel
                 streamServer.Parameters.Overlay.Set(initialOverlayParameters);
                 streamServer.Parameters.ShowOverlay = initialShowOverlay;
+                streamServer.Parameters.Back = initialParameters.Back;
+                streamServer.Parameters.Front = initialParameters.Front;
+                streamServer.Parameters.BackSnapshot = initialParameters.BackSnapshot;
+                streamServer.Parameters.FrontSnapshot = initialParameters.FrontSnapshot;
+                streamServer.Parameters.FrontX = initialParameters.FrontX;
+                streamServer.Parameters.FrontY = initialParameters.FrontY;
 
             }
         }
@@ -299,7 +311,7 @@ namespace Streamer.Server.UI
             if ((string)lookUpBack.EditValue == VideoSourceType.None.Value)
             {
                 streamServer.Parameters.Back = null;
-                streamServer.Parameters.FrontSnapshot = null;
+                streamServer.Parameters.BackSnapshot = null;
             }
             else if ((string)lookUpBack.EditValue == VideoSourceType.Screen.Value)
             {

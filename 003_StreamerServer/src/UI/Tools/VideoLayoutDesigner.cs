@@ -198,7 +198,10 @@ namespace Streamer.Server.UI.Tools
                     }
                     else
                     {
+                        // The preview made by the previous call is released.
+                        var previousImage = pictureLayout.Image;
                         pictureLayout.Image = SystemManager.ToTransparent(streamerParameters.BackSnapshot, 0.5f);
+                        previousImage?.Dispose();
                     }
                 }
                 if (streamerParameters.Front == null || streamerParameters.Front.Type == "None")
@@ -240,14 +243,6 @@ namespace Streamer.Server.UI.Tools
                         osdControl.Left = ToScaledX(streamerParameters.Overlay.X);
                         osdControl.Top = ToScaledY(streamerParameters.Overlay.Y);
 
-                        // This clamp uses the overlay box's size from before this call; the new
-                        // size is set only further down.
-                        if (osdControl.Left > pictureLayout.Width - osdControl.Width)
-                            osdControl.Left = pictureLayout.Width - osdControl.Width;
-
-                        if (osdControl.Top > pictureLayout.Height - osdControl.Height)
-                            osdControl.Top = pictureLayout.Height - osdControl.Height;
-
                         Size size = streamerParameters.Overlay.SizeInPixels;
                         // The extra 16 by 12 pixels leave room around the text, which is drawn at
                         // (5,5) and fitted within the width minus 8. Example: a 200x40 overlay at
@@ -255,6 +250,13 @@ namespace Streamer.Server.UI.Tools
                         // font size.
                         Size scaledSize = new Size(ToScaledX(size.Width) + 16, ToScaledY(size.Height) + 12);
                         osdControl.Size = scaledSize;
+
+                        // This clamp uses the overlay box's new size.
+                        if (osdControl.Left > pictureLayout.Width - osdControl.Width)
+                            osdControl.Left = pictureLayout.Width - osdControl.Width;
+
+                        if (osdControl.Top > pictureLayout.Height - osdControl.Height)
+                            osdControl.Top = pictureLayout.Height - osdControl.Height;
                     }
                 }
                 else
@@ -361,7 +363,7 @@ namespace Streamer.Server.UI.Tools
         /// Fits the preview to the background's height-to-width ratio, or 9/16 without a
         /// background. Example: with a 712x457 control and a 1920x1080 background, the width is
         /// 712, the height is (int)(712*0.5625) = 400, and the top is (457-400)/2 = 28. A ratio of
-        /// 1 or more gives the preview this control's Bounds.
+        /// 1 or more gives the preview this control's whole client area.
         /// </summary>
         private void ResizeLayoutPicture()
         {
@@ -381,7 +383,7 @@ namespace Streamer.Server.UI.Tools
             }
             else
             {
-                pictureLayout.Bounds = this.Bounds;
+                pictureLayout.Bounds = this.ClientRectangle;
             }
         }
 
