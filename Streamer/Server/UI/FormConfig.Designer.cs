@@ -71,7 +71,7 @@ namespace Streamer.Server.UI
             this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControl3 = new DevExpress.XtraLayout.LayoutControl();
-            this.textEdit2 = new DevExpress.XtraEditors.TextEdit();
+            this.textMotionTimeout = new DevExpress.XtraEditors.TextEdit();
             this.checkMotion = new DevExpress.XtraEditors.CheckEdit();
             this.buttonActivate = new DevExpress.XtraEditors.SimpleButton();
             this.buttonUAC = new DevExpress.XtraEditors.SimpleButton();
@@ -105,7 +105,7 @@ namespace Streamer.Server.UI
             this.emptySpaceItem8 = new DevExpress.XtraLayout.EmptySpaceItem();
             this.layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
             this.lookUpProfile = new DevExpress.XtraEditors.LookUpEdit();
-            this.textEdit1 = new DevExpress.XtraEditors.TextEdit();
+            this.textLatency = new DevExpress.XtraEditors.TextEdit();
             this.buttonOpenPort = new DevExpress.XtraEditors.SimpleButton();
             this.textPath = new DevExpress.XtraEditors.TextEdit();
             this.textRtspPassword = new DevExpress.XtraEditors.TextEdit();
@@ -150,7 +150,7 @@ namespace Streamer.Server.UI
             this.layoutControlGroupAudio = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem32 = new DevExpress.XtraLayout.LayoutControlItem();
             this.dxValidationProvider = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
-            this.comboBoxEdit1 = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.comboAuth = new DevExpress.XtraEditors.ComboBoxEdit();
             this.layoutControlItem46 = new DevExpress.XtraLayout.LayoutControlItem();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             this.layoutControl1.SuspendLayout();
@@ -197,7 +197,7 @@ namespace Streamer.Server.UI
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl3)).BeginInit();
             this.layoutControl3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textMotionTimeout.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkMotion.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkActive.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkLogging.Properties)).BeginInit();
@@ -230,7 +230,7 @@ namespace Streamer.Server.UI
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl2)).BeginInit();
             this.layoutControl2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lookUpProfile.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textLatency.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textPath.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textRtspPassword.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textRtspUsername.Properties)).BeginInit();
@@ -273,7 +273,7 @@ namespace Streamer.Server.UI
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroupAudio)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dxValidationProvider)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.comboAuth.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem46)).BeginInit();
             this.SuspendLayout();
             // 
@@ -779,7 +779,7 @@ namespace Streamer.Server.UI
             // 
             // layoutControl3
             // 
-            this.layoutControl3.Controls.Add(this.textEdit2);
+            this.layoutControl3.Controls.Add(this.textMotionTimeout);
             this.layoutControl3.Controls.Add(this.checkMotion);
             this.layoutControl3.Controls.Add(this.buttonActivate);
             this.layoutControl3.Controls.Add(this.buttonUAC);
@@ -799,17 +799,17 @@ namespace Streamer.Server.UI
             this.layoutControl3.TabIndex = 6;
             this.layoutControl3.Text = "layoutControl3";
             // 
-            // textEdit2
+            // textMotionTimeout
             // 
-            this.textEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.streamServerBindingSource, "MotionTimeout", true));
-            this.textEdit2.Location = new System.Drawing.Point(229, 125);
-            this.textEdit2.Name = "textEdit2";
-            this.textEdit2.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.RegExpMaskManager));
-            this.textEdit2.Properties.MaskSettings.Set("allowBlankInput", true);
-            this.textEdit2.Properties.MaskSettings.Set("mask", "\\d+");
-            this.textEdit2.Size = new System.Drawing.Size(277, 20);
-            this.textEdit2.StyleController = this.layoutControl3;
-            this.textEdit2.TabIndex = 19;
+            this.textMotionTimeout.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.streamServerBindingSource, "MotionTimeout", true));
+            this.textMotionTimeout.Location = new System.Drawing.Point(229, 125);
+            this.textMotionTimeout.Name = "textMotionTimeout";
+            this.textMotionTimeout.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.RegExpMaskManager));
+            this.textMotionTimeout.Properties.MaskSettings.Set("allowBlankInput", true);
+            this.textMotionTimeout.Properties.MaskSettings.Set("mask", "\\d+");
+            this.textMotionTimeout.Size = new System.Drawing.Size(277, 20);
+            this.textMotionTimeout.StyleController = this.layoutControl3;
+            this.textMotionTimeout.TabIndex = 19;
             // 
             // checkMotion
             // 
@@ -1052,7 +1052,7 @@ namespace Streamer.Server.UI
             // 
             // layoutControlItem45
             // 
-            this.layoutControlItem45.Control = this.textEdit2;
+            this.layoutControlItem45.Control = this.textMotionTimeout;
             this.layoutControlItem45.Location = new System.Drawing.Point(74, 80);
             this.layoutControlItem45.Name = "layoutControlItem45";
             this.layoutControlItem45.Size = new System.Drawing.Size(412, 24);
@@ -1128,9 +1128,9 @@ namespace Streamer.Server.UI
             // 
             // layoutControl2
             // 
-            this.layoutControl2.Controls.Add(this.comboBoxEdit1);
+            this.layoutControl2.Controls.Add(this.comboAuth);
             this.layoutControl2.Controls.Add(this.lookUpProfile);
-            this.layoutControl2.Controls.Add(this.textEdit1);
+            this.layoutControl2.Controls.Add(this.textLatency);
             this.layoutControl2.Controls.Add(this.buttonOpenPort);
             this.layoutControl2.Controls.Add(this.textPath);
             this.layoutControl2.Controls.Add(this.textRtspPassword);
@@ -1165,17 +1165,17 @@ namespace Streamer.Server.UI
             this.lookUpProfile.StyleController = this.layoutControl2;
             this.lookUpProfile.TabIndex = 15;
             // 
-            // textEdit1
+            // textLatency
             // 
-            this.textEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.streamServerBindingSource, "Parameters.Rtsp.Latency", true));
-            this.textEdit1.Location = new System.Drawing.Point(439, 61);
-            this.textEdit1.Name = "textEdit1";
-            this.textEdit1.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.RegExpMaskManager));
-            this.textEdit1.Properties.MaskSettings.Set("allowBlankInput", true);
-            this.textEdit1.Properties.MaskSettings.Set("mask", "\\d+");
-            this.textEdit1.Size = new System.Drawing.Size(99, 20);
-            this.textEdit1.StyleController = this.layoutControl2;
-            this.textEdit1.TabIndex = 14;
+            this.textLatency.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.streamServerBindingSource, "Parameters.Rtsp.Latency", true));
+            this.textLatency.Location = new System.Drawing.Point(439, 61);
+            this.textLatency.Name = "textLatency";
+            this.textLatency.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.RegExpMaskManager));
+            this.textLatency.Properties.MaskSettings.Set("allowBlankInput", true);
+            this.textLatency.Properties.MaskSettings.Set("mask", "\\d+");
+            this.textLatency.Size = new System.Drawing.Size(99, 20);
+            this.textLatency.StyleController = this.layoutControl2;
+            this.textLatency.TabIndex = 14;
             // 
             // buttonOpenPort
             // 
@@ -1433,7 +1433,7 @@ namespace Streamer.Server.UI
             // 
             // layoutControlItem43
             // 
-            this.layoutControlItem43.Control = this.textEdit1;
+            this.layoutControlItem43.Control = this.textLatency;
             this.layoutControlItem43.Location = new System.Drawing.Point(415, 0);
             this.layoutControlItem43.Name = "layoutControlItem43";
             this.layoutControlItem43.Size = new System.Drawing.Size(103, 40);
@@ -1652,24 +1652,24 @@ namespace Streamer.Server.UI
             this.layoutControlItem32.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem32.TextVisible = false;
             // 
-            // comboBoxEdit1
+            // comboAuth
             // 
-            this.comboBoxEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.streamServerBindingSource, "Parameters.Rtsp.Auth", true));
-            this.comboBoxEdit1.Location = new System.Drawing.Point(468, 151);
-            this.comboBoxEdit1.Name = "comboBoxEdit1";
-            this.comboBoxEdit1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.comboAuth.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.streamServerBindingSource, "Parameters.Rtsp.Auth", true));
+            this.comboAuth.Location = new System.Drawing.Point(468, 151);
+            this.comboAuth.Name = "comboAuth";
+            this.comboAuth.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.comboBoxEdit1.Properties.Items.AddRange(new object[] {
+            this.comboAuth.Properties.Items.AddRange(new object[] {
             "[basic]",
             "[basic, digest]"});
-            this.comboBoxEdit1.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            this.comboBoxEdit1.Size = new System.Drawing.Size(151, 20);
-            this.comboBoxEdit1.StyleController = this.layoutControl2;
-            this.comboBoxEdit1.TabIndex = 16;
+            this.comboAuth.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.comboAuth.Size = new System.Drawing.Size(151, 20);
+            this.comboAuth.StyleController = this.layoutControl2;
+            this.comboAuth.TabIndex = 16;
             // 
             // layoutControlItem46
             // 
-            this.layoutControlItem46.Control = this.comboBoxEdit1;
+            this.layoutControlItem46.Control = this.comboAuth;
             this.layoutControlItem46.Location = new System.Drawing.Point(444, 90);
             this.layoutControlItem46.Name = "layoutControlItem46";
             this.layoutControlItem46.Size = new System.Drawing.Size(155, 40);
@@ -1734,7 +1734,7 @@ namespace Streamer.Server.UI
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl3)).EndInit();
             this.layoutControl3.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textMotionTimeout.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkMotion.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkActive.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkLogging.Properties)).EndInit();
@@ -1767,7 +1767,7 @@ namespace Streamer.Server.UI
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl2)).EndInit();
             this.layoutControl2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.lookUpProfile.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textLatency.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textPath.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textRtspPassword.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textRtspUsername.Properties)).EndInit();
@@ -1810,7 +1810,7 @@ namespace Streamer.Server.UI
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroupAudio)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem32)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dxValidationProvider)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.comboAuth.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem46)).EndInit();
             this.ResumeLayout(false);
 
@@ -1933,14 +1933,14 @@ namespace Streamer.Server.UI
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem41;
         private DevExpress.XtraEditors.CheckEdit checkMotion;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem42;
-        private DevExpress.XtraEditors.TextEdit textEdit1;
+        private DevExpress.XtraEditors.TextEdit textLatency;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem43;
         private DevExpress.XtraEditors.LookUpEdit lookUpProfile;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem44;
-        private DevExpress.XtraEditors.TextEdit textEdit2;
+        private DevExpress.XtraEditors.TextEdit textMotionTimeout;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem45;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem12;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit1;
+        private DevExpress.XtraEditors.ComboBoxEdit comboAuth;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem46;
     }
 }
