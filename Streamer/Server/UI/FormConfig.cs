@@ -101,7 +101,7 @@ namespace Streamer.Server.UI
             SetOverlay();
             SetHard();
 
-            checkAutostart.Checked = SystemManager.IsTaskEnable(("Streamer"));
+            checkAutostart.Checked = SystemManager.IsTaskEnable("Streamer");
             CheckUAC();
 
             // Switch button is only enabled with a front source
@@ -142,7 +142,7 @@ namespace Streamer.Server.UI
             try
             {
                 UIHelper.ShowWaitForm(Global.Language.GetMessage("port_opening"));
-                SystemManager.OpenPorts("Streamer",Convert.ToInt32(textPort.Text),8000,3702,8006,8007);
+                SystemManager.OpenPorts("Streamer",Convert.ToInt32(textPort.Text),OnvifServer.HttpPort,3702,8006,8007);
 
                 int rtspPort = 0;
                 int.TryParse(textPort.Text, out rtspPort);
@@ -200,7 +200,7 @@ namespace Streamer.Server.UI
             try
             {
 
-                bool open = SystemManager.CheckPorts(rtspPort, 8000,3702);
+                bool open = SystemManager.CheckPorts(rtspPort, OnvifServer.HttpPort,3702);
                 if (open)
                     buttonOpenPort.ImageOptions.Image = Resources.Check;
                 else
@@ -391,7 +391,7 @@ namespace Streamer.Server.UI
 
             UIHelper.ShowWaitForm(Global.Language.GetMessage("loading"));
 
-            if (videoSource.Type == (VideoSourceType.Screen.Value))
+            if (videoSource.Type == VideoSourceType.Screen.Value)
             {
                 using (ScreenEdit f = new ScreenEdit((Screen)videoSource))
                 {

@@ -144,7 +144,7 @@ namespace Streamer.Server.UI.Tools
                 // A low word of 2 is the client-area hit code, so any cursor request over the
                 // client area gets the four-way cursor. Returning 1 marks the cursor as set, which
                 // stops the default cursor from replacing it.
-                if (hitTest == 0x02)
+                if (hitTest == HTCLIENT)
                 {
                     // Set the cursor to 4-way arrow when hovering over the client area
                     Cursor.Current = Cursors.SizeAll;
@@ -165,7 +165,6 @@ namespace Streamer.Server.UI.Tools
                 base.WndProc(ref m);
                 if (m.Msg == WM_NCHITTEST)
                 {
-                    Point pos = PointToClient(new Point(m.LParam.ToInt32() & 0xFFFF, m.LParam.ToInt32() >> cornerSize));
                     // After default handling, every hit test is reported as client area, so this
                     // box offers no resize edges.
                     m.Result = new IntPtr(HTCLIENT);

@@ -146,7 +146,7 @@ namespace Streamer.Server.UI.Tools
                 int hitTest = m.LParam.ToInt32() & 0xFFFF;
                 // A low word of 2 is the client-area hit code. Over the interior, the four-way
                 // cursor is set and the message is marked handled.
-                if (hitTest == 0x02)
+                if (hitTest == HTCLIENT)
                 {
                     // Set the cursor to 4-way arrow when hovering over the client area
                     Cursor.Current = Cursors.SizeAll;
@@ -167,7 +167,7 @@ namespace Streamer.Server.UI.Tools
                 base.WndProc(ref m);
                 if (m.Msg == WM_NCHITTEST)
                 {
-                    Point pos = PointToClient(new Point((short)(m.LParam.ToInt32() & 0xFFFF), m.LParam.ToInt32() >> cornerSize));
+                    Point pos = PointToClient(new Point((short)(m.LParam.ToInt32() & 0xFFFF), m.LParam.ToInt32() >> 16));
                     // Corners are tested before edges so a corner zone wins. Example on a 160x90
                     // control: (5,5) gives top-left, (80,3) gives top, (155,85) gives bottom-right
                     // and (80,45) gives client.
