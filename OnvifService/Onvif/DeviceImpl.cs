@@ -232,8 +232,7 @@ namespace OnvifService.Onvif
         /// </summary>
         public override GetServicesResponse GetServices(GetServicesRequest request)
         {
-            GetServicesResponse response;
-            response = new GetServicesResponse
+            return new GetServicesResponse
             {
                 Service = new[]
                 {
@@ -271,7 +270,6 @@ namespace OnvifService.Onvif
                     }
                 }
             };
-            return response;
         }
 
         /// <summary>
@@ -338,11 +336,10 @@ namespace OnvifService.Onvif
                 };
             }
 
-            var response = new GetUsersResponse()
+            return new GetUsersResponse()
             {
                 User = userResp
             };
-            return response;
         }
 
         /// <summary>
@@ -350,12 +347,10 @@ namespace OnvifService.Onvif
         /// </summary>
         public override GetNetworkProtocolsResponse GetNetworkProtocols(GetNetworkProtocolsRequest request)
         {
-            GetNetworkProtocolsResponse response;
-            response = new GetNetworkProtocolsResponse()
+            return new GetNetworkProtocolsResponse()
             {
                 NetworkProtocols = new NetworkProtocol[0]
             };
-            return response;
         }
     }
 }

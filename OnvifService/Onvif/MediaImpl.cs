@@ -40,7 +40,7 @@ namespace OnvifService.Onvif
         {
             get
             {
-                VideoSource[] videoSources = new[]
+                return new[]
                 {
                     new VideoSource()
                     {
@@ -55,8 +55,6 @@ namespace OnvifService.Onvif
                         Framerate = _server.StreamerParameters.Framerate
                     }
                 };
-
-                return videoSources;
             }
         }
 
@@ -68,7 +66,7 @@ namespace OnvifService.Onvif
         {
             get
             {
-                VideoAnalyticsConfiguration[] videoAnalytics = new[]
+                return new[]
                 {
                     new VideoAnalyticsConfiguration
                     {
@@ -90,7 +88,6 @@ namespace OnvifService.Onvif
                         token = "VideoAnalyticsToken_1"
                     }
                 };
-                return videoAnalytics;
             }
         }
 
@@ -104,7 +101,7 @@ namespace OnvifService.Onvif
         {
             get
             {
-                Profile[] profiles = new[]
+                return new[]
                 {
                     new Profile
                     {
@@ -168,8 +165,6 @@ namespace OnvifService.Onvif
                         VideoAnalyticsConfiguration = VideoAnalyticsConfiguration[0]
                     }
                 };
-
-                return profiles;
             }
         }
 
@@ -183,7 +178,7 @@ namespace OnvifService.Onvif
             {
                 // Every profile carries a configuration with the same token, which
                 // GetVideoSourceConfiguration relies on when it matches by token.
-                VideoSourceConfiguration videoSourceConfiguration = new VideoSourceConfiguration
+                return new VideoSourceConfiguration
                 {
                     Name = "VideoSourceConfig_1",
                     token = "VideoSourceConfigToken_1",
@@ -197,7 +192,6 @@ namespace OnvifService.Onvif
                     },
                     SourceToken = "VideoSourceToken_1"
                 };
-                return videoSourceConfiguration;
             }
         }
 
@@ -220,8 +214,7 @@ namespace OnvifService.Onvif
         /// </summary>
         public override Profile GetProfile(string ProfileToken)
         {
-            Profile profile = Profiles.FirstOrDefault(b => b.token == ProfileToken);
-            return profile;
+            return Profiles.FirstOrDefault(b => b.token == ProfileToken);
         }
 
         /// <summary>
@@ -241,14 +234,13 @@ namespace OnvifService.Onvif
         /// </summary>
         public override MediaUri GetSnapshotUri(string ProfileToken)
         {
-            var uri = new MediaUri()
+            return new MediaUri()
             {
                 Uri = _server.HttpEndpoint + "/snapshot.jpg",
                 InvalidAfterConnect = true,
                 InvalidAfterReboot = true,
                 Timeout = "PT10S"
             };
-            return uri;
         }
 
         /// <summary>
@@ -257,11 +249,10 @@ namespace OnvifService.Onvif
         /// </summary>
         public override MediaUri GetStreamUri(StreamSetup StreamSetup, string ProfileToken)
         {
-            var uri = new MediaUri()
+            return new MediaUri()
             {
                 Uri = _server.StreamerParameters.Rtsp.URLWithoutPass
             };
-            return uri;
         }
 
         /// <summary>
@@ -391,14 +382,12 @@ namespace OnvifService.Onvif
         /// </summary>
         public override GetOSDsResponse GetOSDs(GetOSDsRequest request)
         {
-            GetOSDsResponse response = new GetOSDsResponse()
+            return new GetOSDsResponse()
             {
                 OSDs = new []{ new OSDConfiguration()
                 {
                 } }
             };
-
-            return response;
         }
 
         /// <summary>
@@ -406,13 +395,12 @@ namespace OnvifService.Onvif
         /// </summary>
         public override GetOSDOptionsResponse GetOSDOptions(GetOSDOptionsRequest request)
         {
-            GetOSDOptionsResponse response = new GetOSDOptionsResponse()
+            return new GetOSDOptionsResponse()
             {
                 OSDOptions = new OSDConfigurationOptions()
                 {
                 }
             };
-            return response;
         }
 
         /// <summary>
@@ -420,11 +408,10 @@ namespace OnvifService.Onvif
         /// </summary>
         public override GetCompatibleVideoAnalyticsConfigurationsResponse GetCompatibleVideoAnalyticsConfigurations(GetCompatibleVideoAnalyticsConfigurationsRequest request)
         {
-            GetCompatibleVideoAnalyticsConfigurationsResponse response = new GetCompatibleVideoAnalyticsConfigurationsResponse
+            return new GetCompatibleVideoAnalyticsConfigurationsResponse
             {
                 Configurations = VideoAnalyticsConfiguration
             };
-            return response;
         }
 
         /// <summary>
@@ -441,13 +428,12 @@ namespace OnvifService.Onvif
         /// </summary>
         public override GetAudioOutputConfigurationsResponse GetAudioOutputConfigurations(GetAudioOutputConfigurationsRequest request)
         {
-            GetAudioOutputConfigurationsResponse response = new GetAudioOutputConfigurationsResponse()
+            return new GetAudioOutputConfigurationsResponse()
             {
                 Configurations = new[] {
                     new AudioOutputConfiguration()
                 }
             };
-            return response;
         }
 
         /// <summary>
@@ -455,11 +441,9 @@ namespace OnvifService.Onvif
         /// </summary>
         public override MetadataConfigurationOptions GetMetadataConfigurationOptions(string ConfigurationToken, string ProfileToken)
         {
-            MetadataConfigurationOptions response = new MetadataConfigurationOptions()
+            return new MetadataConfigurationOptions()
             {
             };
-
-            return response;
         }
 
         /// <summary>
@@ -467,12 +451,10 @@ namespace OnvifService.Onvif
         /// </summary>
         public override GetMetadataConfigurationsResponse GetMetadataConfigurations(GetMetadataConfigurationsRequest request)
         {
-            GetMetadataConfigurationsResponse response = new GetMetadataConfigurationsResponse
+            return new GetMetadataConfigurationsResponse
             {
                 Configurations = new MetadataConfiguration[0]
             };
-
-            return response;
         }
 
         /// <summary>
@@ -480,12 +462,10 @@ namespace OnvifService.Onvif
         /// </summary>
         public override GetAudioEncoderConfigurationsResponse GetAudioEncoderConfigurations(GetAudioEncoderConfigurationsRequest request)
         {
-            GetAudioEncoderConfigurationsResponse response = new GetAudioEncoderConfigurationsResponse
+            return new GetAudioEncoderConfigurationsResponse
             {
                 Configurations = new AudioEncoderConfiguration[0]
             };
-
-            return response;
         }
 
         /// <summary>
@@ -502,11 +482,9 @@ namespace OnvifService.Onvif
         /// </summary>
         public override AudioEncoderConfigurationOptions GetAudioEncoderConfigurationOptions(string ConfigurationToken, string ProfileToken)
         {
-            AudioEncoderConfigurationOptions response = new AudioEncoderConfigurationOptions
+            return new AudioEncoderConfigurationOptions
             {
             };
-
-            return response;
         }
 
         /// <summary>
@@ -514,9 +492,7 @@ namespace OnvifService.Onvif
         /// </summary>
         public override AudioEncoderConfiguration GetAudioEncoderConfiguration(string ConfigurationToken)
         {
-            AudioEncoderConfiguration response = new AudioEncoderConfiguration();
-
-            return response;
+            return new AudioEncoderConfiguration();
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Streamer.Common
                 {
                     using (var stream = new FileStream(filename, FileMode.Open, FileAccess.Read))
                     {
-                        bitmap = (Bitmap)Bitmap.FromStream(stream);
+                        bitmap = Bitmap.FromStream(stream);
 
                     }
                 }
@@ -53,15 +53,14 @@ namespace Streamer.Common
 
         public static int GetNearestMultipleOfEight(this int value)
         {
-            int reminder = value % 8;
-            if (reminder == 0)
+            int remainder = value % 8;
+            if (remainder == 0)
             {
                 return value;
             }
             else
             {
-                int nearest = value + (8 - reminder);
-                return nearest;
+                return value + (8 - remainder);
             }
         }
 

@@ -73,11 +73,10 @@ namespace Streamer.Common
 
         public static string SerializeObject(object obj)
         {
-            string json = JsonConvert.SerializeObject(obj, new JsonSerializerSettings
+            return JsonConvert.SerializeObject(obj, new JsonSerializerSettings
             {
                 ContractResolver = new CamelCasePropertyNamesContractResolver()
             });
-            return json;
         }
     }
 }

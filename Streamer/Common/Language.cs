@@ -28,8 +28,7 @@ namespace Streamer.Common
 
         public string GetMessage(string key)
         {
-            string value = configFileManager.GetValue(key);
-            return value;
+            return configFileManager.GetValue(key);
         }
 
     }

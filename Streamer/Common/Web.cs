@@ -434,9 +434,9 @@ namespace Streamer.Common
                 httpWebRequest.UserAgent = "Mozilla/5.0 (Windows NT 6.1; WOW64; rv:38.0) Gecko/20100101 Firefox/38.0";
                 httpWebRequest.Accept = "text/html,application/xhtml+xml,application/xml;q=0.9,*/*;q=0.8";
                 httpWebRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
-                using (var httpWebReponse = httpWebRequest.GetResponse())
+                using (var httpWebResponse = httpWebRequest.GetResponse())
                 {
-                    var stream = httpWebReponse.GetResponseStream();
+                    var stream = httpWebResponse.GetResponseStream();
                     var image = System.Drawing.Image.FromStream(stream);
                     stream.Close();
                     return image;
@@ -479,9 +479,7 @@ namespace Streamer.Common
 
                 HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
 
-                Stream sm = resp.GetResponseStream();
-
-                return sm;
+                return resp.GetResponseStream();
             }
             catch(Exception ex)
             {

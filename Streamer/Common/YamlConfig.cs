@@ -25,7 +25,6 @@ namespace Streamer.Common
         public string GetValue(string attribute)
         {
             if (lines == null) return "";
-            string value = "";
             // find the attrib
             foreach (var line in lines)
             {
@@ -34,12 +33,11 @@ namespace Streamer.Common
                     int index = line.IndexOf(":");
                     if (index != -1)
                     {
-                        value = line.Substring(index + 1).Trim();
-                        return value;
+                        return line.Substring(index + 1).Trim();
                     }
                 }
             }
-            return value;
+            return "";
         }
 
         public void SetValue(string attribute, string value)
@@ -56,8 +54,7 @@ namespace Streamer.Common
             }
             if (index == -1)
             {
-                string newline = attribute + ": " + value;
-                lines.Add(newline);
+                lines.Add(attribute + ": " + value);
             }
             else
             {

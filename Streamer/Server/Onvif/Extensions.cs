@@ -35,9 +35,8 @@ namespace Streamer.Server.Onvif
                 // Buffering lets the body be read here and read again downstream; resetting
                 // Position to 0 lets the next reader start from the beginning.
                 context.Request.EnableBuffering();
-                string body = "";
                 StreamReader reader = new StreamReader(context.Request.Body);
-                body = reader.ReadToEnd();
+                string body = reader.ReadToEnd();
                 context.Request.Body.Position = 0;
 
                 Program.streamServer.OnvifServer.Request.Set($"{context.Connection.RemoteIpAddress}",
@@ -63,7 +62,7 @@ namespace Streamer.Server.Onvif
                     }
 
                     var headers = soapEnvelope.Descendants(ns + "Header").ToList();
-                    var bodys = soapEnvelope.Descendants(ns + "Body").ToList();
+                    var bodies = soapEnvelope.Descendants(ns + "Body").ToList();
 
                     // With no Header element the loop never runs, so nothing is appended even when
                     // a Body exists. Each Header found appends its own action parameter.
@@ -83,9 +82,9 @@ namespace Streamer.Server.Onvif
                             // Without an Action element, the action is built from the namespace
                             // and local name of the first element inside the first Body. For
                             // example, GetProfiles in namespace urn:a gives "urn:a/GetProfiles".
-                            if (bodys.Count() > 0)
+                            if (bodies.Count() > 0)
                             {
-                                var descendants = bodys[0].Descendants().ToList();
+                                var descendants = bodies[0].Descendants().ToList();
                                 if (descendants.Count > 0)
                                 {
                                     string action = string.Format("{0}/{1}", descendants[0].Name.Namespace, descendants[0].Name.LocalName);

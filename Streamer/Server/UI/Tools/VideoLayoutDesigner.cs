@@ -66,8 +66,7 @@ namespace Streamer.Server.UI.Tools
             {
                 if (streamerParameters != null && streamerParameters.Back != null)
                 {
-                    float scale = (float)pictureLayout.Width / streamerParameters.Back.Width;
-                    return scale;
+                    return (float)pictureLayout.Width / streamerParameters.Back.Width;
                 }
                 return 1f;
             }
@@ -79,8 +78,7 @@ namespace Streamer.Server.UI.Tools
             {
                 if (streamerParameters != null && streamerParameters.Back != null)
                 {
-                    float scale = (float)pictureLayout.Height / streamerParameters.Back.Height;
-                    return scale;
+                    return (float)pictureLayout.Height / streamerParameters.Back.Height;
                 }
                 return 1f;
             }
@@ -331,32 +329,27 @@ namespace Streamer.Server.UI.Tools
 
         private Rectangle ToScaled(Rectangle rect)
         {
-            Rectangle res = new Rectangle(ToScaledX(rect.X), ToScaledY(rect.Y), ToScaledX(rect.Width), ToScaledY(rect.Height));
-            return res;
+            return new Rectangle(ToScaledX(rect.X), ToScaledY(rect.Y), ToScaledX(rect.Width), ToScaledY(rect.Height));
         }
 
         private int ToScaledX(int x)
         {
-            int res = (int)(x * ScaleX);
-            return res;
+            return (int)(x * ScaleX);
         }
 
         private int ToScaledY(int y)
         {
-            int res = (int)(y * ScaleY);
-            return res;
+            return (int)(y * ScaleY);
         }
 
         private int FromScaledX(int x)
         {
-            int res = (int)(x / ScaleX);
-            return res;
+            return (int)(x / ScaleX);
         }
 
         private int FromScaledY(int y)
         {
-            int res = (int)(y / ScaleY);
-            return res;
+            return (int)(y / ScaleY);
         }
 
         /// <summary>
