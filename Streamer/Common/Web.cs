@@ -458,8 +458,7 @@ namespace Streamer.Common
                     imageBytes = webClient.DownloadData(url);
                 }
 
-                MemoryStream ms = new MemoryStream(imageBytes);
-                return ms;
+                return new MemoryStream(imageBytes);
             }
             catch
             {
