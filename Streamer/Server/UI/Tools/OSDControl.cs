@@ -21,7 +21,6 @@ namespace Streamer.Server.UI.Tools
 
         const int HTCLIENT = 2;
 
-        const int cornerSize = 16;
         const int cornerOffset = 8;
 
         /// <summary>
